@@ -305,6 +305,16 @@ namespace CalveDor {
 		private void listView2_KeyUp(object d, System.Windows.Forms.KeyEventArgs v) {
 			this.listView2_Click(d, v);			
 		}
+
+		/// <summary>
+		/// A click on a country fills the radio and TV lists with its stations.
+		/// </summary>
+		private void listView2_Click(object d, System.EventArgs v) {
+			if (this.listView2.SelectedItems.Count > 0) {
+				this.numItemListView2 = this.listView2.SelectedIndices[0];
+				Select_radio_tv();
+			}
+		}
 		
         /// <summary>
         /// The about box reads countRadio and countTv, so both are recounted before it opens. Any

@@ -9,6 +9,7 @@ namespace CalveDor
 	using System.IO;
 	using System.Threading;
 	using System.Globalization;
+	using RadioFan;
 
 
 	/// <summary>

@@ -18,7 +18,7 @@ namespace CalveDor
         /// 32 characters of digits and lowercase letters a to f, with no separators, spaces or
         /// prefix. The method does no trimming, case folding or length check before comparing.
         /// </summary>
-        private bool getStatusTrl(string d)
+        internal static bool getStatusTrl(string d)
 		{
 			// The result starts as allowed, so any input that matches no entry is reported as
 			// allowed. That includes null, the empty string, a string of the wrong length, and a

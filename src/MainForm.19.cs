@@ -12,7 +12,7 @@ namespace CalveDor
         /// different hashes on different systems. The result is 32 lowercase hex characters, two
         /// per byte, from "x2".
         /// </summary>
-        private static string getMd5Hash(string input) { MD5 md5Hasher = MD5.Create(); byte[] data = md5Hasher.ComputeHash(Encoding.Default.GetBytes(input)); StringBuilder builder = new StringBuilder(); for (int i = 0; i < data.Length; i = i + 1) { builder.Append(data[i].ToString("x2")); } return builder.ToString(); }
+        internal static string getMd5Hash(string input) { MD5 md5Hasher = MD5.Create(); byte[] data = md5Hasher.ComputeHash(Encoding.Default.GetBytes(input)); StringBuilder builder = new StringBuilder(); for (int i = 0; i < data.Length; i = i + 1) { builder.Append(data[i].ToString("x2")); } return builder.ToString(); }
         /// <summary>
         /// After rows move, the selected row is focused and scrolled back into view so the
         /// selection stays visible. The wait cursor is restored only if sorting does not throw.

@@ -16,6 +16,17 @@ namespace CalveDor{
   public partial class MainForm : Form{    
     
     //--------------------------------------------
+    public MainForm(){
+      InitializeComponent();
+      // The saved language is restored through its menu item, which also loads the lists from the cache.
+      foreach (ToolStripMenuItem item in languageToolStripMenuItem.DropDownItems)
+        if (new System.Globalization.CultureInfo((string)item.Tag).EnglishName == Settings1.Default.language) item.PerformClick();
+      searchId = Settings1.Default.LatestConnectionId;
+      search_Channel(this, EventArgs.Empty);
+      ListView stations = tabGeneral.SelectedIndex == 0 ? listView1 : listView3;
+      if (stations.SelectedIndices.Count > 0) numberStationForAutoStart = stations.SelectedIndices[0];
+    }
+    //--------------------------------------------
     private void Load_Lang(){
       flagCompleteLoad = true;
       

@@ -248,6 +248,20 @@ namespace CalveDor.Properties
                 return ResourceManager.GetString("Message22", resourceCulture);
             }
         }
+        internal static string Message23
+        {
+            get
+            {
+                return ResourceManager.GetString("Message23", resourceCulture);
+            }
+        }
+        internal static string Message25
+        {
+            get
+            {
+                return ResourceManager.GetString("Message25", resourceCulture);
+            }
+        }
         internal static string Message3_1
         {
             get
@@ -473,6 +487,14 @@ namespace CalveDor.Properties
             get
             {
                 return ResourceManager.GetString("StrLabel9", resourceCulture);
+            }
+        }
+        internal static System.Drawing.Bitmap newxaccount1
+        {
+            get
+            {
+                object obj = ResourceManager.GetObject("newxaccount1", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
             }
         }
     }
