@@ -1,0 +1,185 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace CalveDor.Tests
+{
+    /// <summary>
+    /// Starts CalveDor as a user does, through Program.Main on its own UI thread, against the station server stand-in
+    /// on the tests' own port, and drives it from the test thread. Dialogs and message boxes are closed from here.
+    /// </summary>
+    internal sealed class ProgramDriver : IDisposable
+    {
+        public const int Port = 8431;
+        public static readonly string DataPath = Path.Combine(Application.CommonAppDataPath, "Data");
+        private static readonly string ShippedData = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+        private readonly Thread ui;
+        public readonly MainForm Form;
+        private static Exception failure;
+
+        static ProgramDriver()
+        {
+            new Thread(() => StationServer.Program.Main(new[] { Port.ToString() })) { IsBackground = true }.Start();
+            Thread.Sleep(500);
+        }
+
+        private ProgramDriver()
+        {
+            ui = new Thread(() =>
+            {
+                try { typeof(MainForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }); }
+                catch (Exception e) { failure = e; }
+            });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            Form = WaitFor(() => Application.OpenForms.OfType<MainForm>().FirstOrDefault());
+        }
+
+        /// <summary>
+        /// Fresh settings pointing at the stand-in, a fresh data cache whose streams point at it, then Program.Main;
+        /// the trial screen is passed with Continue unless <paramref name="passTrial"/> is false.
+        /// </summary>
+        public static ProgramDriver Start(Action<Settings1> settings = null, bool passTrial = true)
+        {
+            foreach (System.Configuration.SettingsProperty property in Settings1.Default.Properties)
+                Settings1.Default[property.Name] = System.ComponentModel.TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
+            Settings1.Default.ServerName = "http://localhost:" + Port + "/";
+            if (settings != null) settings(Settings1.Default);
+            Settings1.Default.Save();
+            if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);
+            Directory.CreateDirectory(DataPath);
+            foreach (string file in Directory.GetFiles(ShippedData))
+                File.WriteAllText(Path.Combine(DataPath, Path.GetFileName(file)), File.ReadAllText(file).Replace(":8411/", ":" + Port + "/"));
+            ProgramDriver driver = new ProgramDriver();
+            if (passTrial) driver.PassTrial();
+            return driver;
+        }
+
+        public void PassTrial()
+        {
+            Click(Dialog<Splash>(), "btnContinue");
+            Until(() => Get<System.Windows.Forms.Timer>("timer3").Enabled);
+        }
+
+        public static T WaitFor<T>(Func<T> probe, int seconds = 15)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (true)
+            {
+                T value = probe();
+                if (!Equals(value, default(T))) return value;
+                if (failure != null) throw new InvalidOperationException("the program failed", failure);
+                if (DateTime.Now > end) throw new TimeoutException("condition not met");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Waits on the UI thread's state, so events queued there (player, dialogs) get their turn.</summary>
+        public bool Until(Func<bool> probe, int seconds = 15)
+        {
+            return WaitFor(() => Do(probe), seconds);
+        }
+
+        public T Do<T>(Func<T> action)
+        {
+            return (T)Form.Invoke(action);
+        }
+
+        public void Do(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        /// <summary>Runs a handler that opens a dialog, without waiting for it to close.</summary>
+        public void Begin(Action action)
+        {
+            Form.BeginInvoke(action);
+        }
+
+        public T Get<T>(string name)
+        {
+            return Get<T>(Form, name);
+        }
+
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+        }
+
+        /// <summary>Calls a MainForm handler as its control would, on the UI thread.</summary>
+        public void Call(string handler, EventArgs args = null)
+        {
+            Do(() => { Invoke(Form, handler, args ?? EventArgs.Empty); });
+        }
+
+        public void BeginCall(string handler, EventArgs args = null)
+        {
+            Begin(() => Invoke(Form, handler, args ?? EventArgs.Empty));
+        }
+
+        private static void Invoke(object owner, string handler, EventArgs args)
+        {
+            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, args });
+        }
+
+        public T Dialog<T>() where T : Form
+        {
+            return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault());
+        }
+
+        public void Click(Form dialog, string button)
+        {
+            Do(() => Get<Button>(dialog, button).PerformClick());
+        }
+
+        public void Type(Form dialog, string box, string text)
+        {
+            Do(() => { Get<Control>(dialog, box).Text = text; });
+        }
+
+        /// <summary>Waits for a message box, closes it with <paramref name="answer"/> and returns its text.</summary>
+        public string Message(DialogResult answer = DialogResult.OK)
+        {
+            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"));
+            string text = Get<string>(box, "msgbox_text");
+            Do(() => { box.DialogResult = answer; });
+            Until(() => !Application.OpenForms.Cast<Form>().Contains(box));
+            return text;
+        }
+
+        /// <summary>Selects a country and the station with the given id, as a user's clicks do.</summary>
+        public ListView SelectStation(string domen, string id)
+        {
+            return Do(() =>
+            {
+                ListView countries = Get<ListView>("listView2");
+                countries.Items.Cast<ListViewItem>().First(i => i.SubItems[1].Text == domen).Selected = true;
+                Invoke(Form, "listView2_Click", EventArgs.Empty);
+                foreach (string name in new[] { "listView1", "listView3" })
+                {
+                    ListViewItem item = Get<ListView>(name).Items.Cast<ListViewItem>().FirstOrDefault(i => i.SubItems[11].Text == id);
+                    if (item == null) continue;
+                    Get<TabControl>("tabGeneral").SelectedIndex = name == "listView1" ? 0 : 1;
+                    item.Selected = true;
+                    Invoke(Form, name + "_Click", EventArgs.Empty);
+                    return Get<ListView>(name);
+                }
+                return null;
+            });
+        }
+
+        public void Dispose()
+        {
+            if (ui.IsAlive)
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList()) Do(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
+                if (ui.IsAlive) Begin(() => Form.Close());
+            }
+            ui.Join(15000);
+        }
+    }
+}
