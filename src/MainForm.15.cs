@@ -108,9 +108,8 @@ namespace CalveDor
  				  // item 0 is removed, i returns to 0, and the former item 1 is tested next.
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						// SubItems[1] holds the city, the first value added after the name, so
-						// this compares the genre text against the second column.
-						if (listView1.Items[i].SubItems[1].Text != "pop") 
+						// SubItems[2] holds the category, the value added after the city.
+						if (listView1.Items[i].SubItems[2].Text != "pop") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -121,7 +120,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "rock") 
+						if (listView1.Items[i].SubItems[2].Text != "rock") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -132,7 +131,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "techno") 
+						if (listView1.Items[i].SubItems[2].Text != "techno") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -143,7 +142,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "electro") 
+						if (listView1.Items[i].SubItems[2].Text != "electro") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -154,7 +153,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "jazz") 
+						if (listView1.Items[i].SubItems[2].Text != "jazz") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -165,7 +164,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "news") 
+						if (listView1.Items[i].SubItems[2].Text != "news") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;
@@ -176,7 +175,7 @@ namespace CalveDor
 				{
  				  for (int i = 0; i < listView1.Items.Count; i++) 
 					{
-						if (listView1.Items[i].SubItems[1].Text != "other") 
+						if (listView1.Items[i].SubItems[2].Text != "other") 
 							{
 								listView1.Items.RemoveAt(i);
 			             		i = i - 1;

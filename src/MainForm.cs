@@ -79,7 +79,7 @@ namespace CalveDor{
           rStr = "&language=French";
         }else
         if( Thread.CurrentThread.CurrentUICulture.ToString() == "sv-SE" ) {
-          rStr = "&language=French";
+          rStr = "&language=Swedish";
         }else
         if( Thread.CurrentThread.CurrentUICulture.ToString() == "vi-VN" ) {
           rStr = "&language=Vietnamese";
@@ -332,7 +332,7 @@ namespace CalveDor{
                 DataRow row = DS_Channel.Tables[0].NewRow();
                 row["Name"] = str_1;  row["City"] = str_2;  row["Genre"] = str_3;  row["Url1"] = str_4;  row["Url2"] = str_5;  row["Url3"] = str_6;
                 row["Bitrate1"] = str_7;  row["Bitrate2"] = str_8;  row["Bitrate3"] = str_9;  row["Type"] = str_10;  row["Domen"] = str_11;
-                row["Id"] = str_12;  row["MyChannel"] = str_13;  row["EnableForTrial"] = str_13;
+                row["Id"] = str_12;  row["MyChannel"] = str_13;  row["EnableForTrial"] = looper;
                 DS_Channel.Tables[0].Rows.Add(row);
                 i2 = 0;
             }
@@ -381,7 +381,7 @@ namespace CalveDor{
             listView1.Items[i].SubItems.Add(RowA["Url3"].ToString());
             listView1.Items[i].SubItems.Add(RowA["Bitrate1"].ToString());
             listView1.Items[i].SubItems.Add(RowA["Bitrate2"].ToString());
-            listView1.Items[i].SubItems.Add(RowA["Bitrate2"].ToString());
+            listView1.Items[i].SubItems.Add(RowA["Bitrate3"].ToString());
             listView1.Items[i].SubItems.Add(RowA["Type"].ToString());
             listView1.Items[i].SubItems.Add(RowA["Domen"].ToString());
             listView1.Items[i].SubItems.Add(RowA["Id"].ToString());
@@ -397,7 +397,7 @@ namespace CalveDor{
             listView3.Items[j].SubItems.Add(RowA["Url3"].ToString());
             listView3.Items[j].SubItems.Add(RowA["Bitrate1"].ToString());
             listView3.Items[j].SubItems.Add(RowA["Bitrate2"].ToString());
-            listView3.Items[j].SubItems.Add(RowA["Bitrate2"].ToString());
+            listView3.Items[j].SubItems.Add(RowA["Bitrate3"].ToString());
             listView3.Items[j].SubItems.Add(RowA["Type"].ToString());
             listView3.Items[j].SubItems.Add(RowA["Domen"].ToString());
             listView3.Items[j].SubItems.Add(RowA["Id"].ToString());
