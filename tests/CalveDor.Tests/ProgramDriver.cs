@@ -123,7 +123,14 @@ namespace CalveDor.Tests
 
         private static void Invoke(object owner, string handler, EventArgs args)
         {
-            owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new object[] { owner, args });
+            MethodInfo method = owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            method.Invoke(owner, method.GetParameters().Length == 0 ? null : new object[] { owner, args });
+        }
+
+        /// <summary>A mouse click on a MainForm control: a check button toggles before its Click runs.</summary>
+        public void Press(string control)
+        {
+            Do(() => { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { EventArgs.Empty }); });
         }
 
         public T Dialog<T>() where T : Form
