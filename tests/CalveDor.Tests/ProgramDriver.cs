@@ -179,6 +179,12 @@ namespace CalveDor.Tests
             });
         }
 
+        /// <summary>Whether the program has ended, waiting a little for it.</summary>
+        public bool Closed()
+        {
+            return ui.Join(10000);
+        }
+
         public void Dispose()
         {
             if (ui.IsAlive)
