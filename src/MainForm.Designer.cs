@@ -1102,7 +1102,6 @@ namespace CalveDor
         this.listView2.SmallImageList = this.imageList2;
         this.listView2.UseCompatibleStateImageBehavior = false;
         this.listView2.View = System.Windows.Forms.View.Details;
-        this.listView2.Sorting = System.Windows.Forms.SortOrder.Ascending;
         this.listView2.Width = 170;
         // 
         // columnCountryName

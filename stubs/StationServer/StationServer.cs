@@ -9,7 +9,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
+using System.Threading;
 using System.Xml.Linq;
 
 namespace StationServer
@@ -27,48 +29,87 @@ namespace StationServer
             genres = seed.Elements("genre").ToList();
             channels = seed.Elements("channel").ToList();
             accounts = seed.Elements("account").ToList();
-            HttpListener listener = new HttpListener();
-            listener.Prefixes.Add("http://localhost:" + port + "/");
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("Station server stand-in on http://localhost:" + port + "/");
             while (true)
             {
-                HttpListenerContext context = listener.GetContext();
-                System.Threading.ThreadPool.QueueUserWorkItem(_ => Serve(context));
+                TcpClient client = listener.AcceptTcpClient();
+                new Thread(() => Serve(client)) { IsBackground = true }.Start();
             }
         }
 
-        private static void Serve(HttpListenerContext context)
+        // HTTP/1.1 with persistent connections and Content-Length: the client leaves some responses open.
+        private static void Serve(TcpClient client)
         {
-            try
+            using (client)
+            using (NetworkStream stream = client.GetStream())
             {
-                string path = context.Request.Url.AbsolutePath;
-                string body = new StreamReader(context.Request.InputStream, Encoding.UTF8).ReadToEnd();
-                Dictionary<string, string> form = ParseForm(body);
-                string baseUrl = "http://" + context.Request.Url.Authority + "/";
-                if (path.StartsWith("/stream/"))
+                try
                 {
-                    Stream(context, path.Substring(8).Split('/'));
-                    return;
+                    while (true)
+                    {
+                        string head = ReadHead(stream);
+                        if (head == null) return;
+                        string[] lines = head.Split(new[] { "\r\n" }, StringSplitOptions.None);
+                        string[] request = lines[0].Split(' ');
+                        Dictionary<string, string> headers = lines.Skip(1).Where(l => l.Contains(":"))
+                            .ToDictionary(l => l.Substring(0, l.IndexOf(':')).Trim().ToLowerInvariant(), l => l.Substring(l.IndexOf(':') + 1).Trim());
+                        if (headers.ContainsKey("expect")) Write(stream, "HTTP/1.1 100 Continue\r\n\r\n");
+                        int length = headers.ContainsKey("content-length") ? int.Parse(headers["content-length"]) : 0;
+                        byte[] body = new byte[length];
+                        for (int read = 0; read < length; ) read += stream.Read(body, read, length - read);
+                        string path = request[1].Split('?')[0];
+                        string baseUrl = "http://" + (headers.ContainsKey("host") ? headers["host"] : "localhost") + "/";
+                        string reply, type = path.EndsWith(".php") ? "text/plain; charset=utf-8" : "text/html; charset=utf-8", extra = "";
+                        int status = 200;
+                        lock (Gate)
+                        {
+                            if (path.StartsWith("/stream/"))
+                            {
+                                XElement channel = channels.FirstOrDefault(c => "/stream/" + Attr(c, "id") + "/" == path.Substring(0, path.LastIndexOf('/') + 1));
+                                reply = channel == null ? null : new string('\0', 1024);
+                                type = "audio/mpeg";
+                                if (channel != null) extra = "icy-br: " + Attr(channel, "bitrate" + path.Substring(path.LastIndexOf('/') + 1)) + "\r\n";
+                            }
+                            else
+                            {
+                                reply = Answer(path, ParseForm(Encoding.UTF8.GetString(body)), baseUrl);
+                            }
+                        }
+                        if (reply == null)
+                        {
+                            status = 404;
+                            reply = "not found";
+                        }
+                        byte[] data = Encoding.UTF8.GetBytes(reply);
+                        Write(stream, "HTTP/1.1 " + status + (status == 200 ? " OK" : " Not Found") + "\r\nContent-Type: " + type + "\r\nContent-Length: " + data.Length + "\r\n" + extra + "\r\n");
+                        stream.Write(data, 0, data.Length);
+                        if (headers.ContainsKey("connection") && headers["connection"].ToLowerInvariant() == "close") return;
+                    }
                 }
-                string reply;
-                lock (Gate)
+                catch (IOException)
                 {
-                    reply = Answer(path, form, baseUrl);
                 }
-                if (reply == null)
-                {
-                    Send(context, 404, "text/plain", "not found");
-                    return;
-                }
-                Send(context, 200, path.EndsWith(".php") ? "text/plain; charset=utf-8" : "text/html; charset=utf-8", reply);
             }
-            catch (Exception e)
+        }
+
+        private static string ReadHead(NetworkStream stream)
+        {
+            List<byte> head = new List<byte>();
+            while (head.Count < 4 || head[head.Count - 4] != '\r' || head[head.Count - 3] != '\n' || head[head.Count - 2] != '\r' || head[head.Count - 1] != '\n')
             {
-                Console.Error.WriteLine(e);
-                try { Send(context, 500, "text/plain", "irf-error-1\n"); } catch (Exception) { }
+                int b = stream.ReadByte();
+                if (b < 0) return null;
+                head.Add((byte)b);
             }
+            return Encoding.ASCII.GetString(head.ToArray());
+        }
+
+        private static void Write(NetworkStream stream, string text)
+        {
+            byte[] data = Encoding.ASCII.GetBytes(text);
+            stream.Write(data, 0, data.Length);
         }
 
         private static string Answer(string path, Dictionary<string, string> form, string baseUrl)
@@ -185,32 +226,6 @@ namespace StationServer
             }
             if (Attr(account, "password") != password) return "irf-error-user";
             return Attr(account, "blocked") == "yes" ? "irf-error-user-blocked" : "irf-success";
-        }
-
-        private static void Stream(HttpListenerContext context, string[] parts)
-        {
-            XElement channel;
-            lock (Gate)
-            {
-                channel = channels.FirstOrDefault(c => Attr(c, "id") == parts[0]);
-            }
-            if (channel == null || parts.Length < 2)
-            {
-                Send(context, 404, "text/plain", "no such stream");
-                return;
-            }
-            context.Response.AddHeader("icy-br", Attr(channel, "bitrate" + parts[1]));
-            Send(context, 200, "audio/mpeg", new string('\0', 1024));
-        }
-
-        private static void Send(HttpListenerContext context, int status, string type, string text)
-        {
-            byte[] data = Encoding.UTF8.GetBytes(text);
-            context.Response.StatusCode = status;
-            context.Response.ContentType = type;
-            context.Response.ContentLength64 = data.Length;
-            context.Response.OutputStream.Write(data, 0, data.Length);
-            context.Response.OutputStream.Close();
         }
 
         // Form decoding as a PHP server does it: fields split on & and =, + is a space, %XX is decoded.

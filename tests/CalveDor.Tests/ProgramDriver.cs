@@ -84,20 +84,26 @@ namespace CalveDor.Tests
             return WaitFor(() => Do(probe), seconds);
         }
 
+        // The test thread's execution context does not flow into the UI thread, so a culture the program sets
+        // there stays set, as it does for a user's clicks.
         public T Do<T>(Func<T> action)
         {
-            return (T)Form.Invoke(action);
+            AsyncFlowControl flow = ExecutionContext.SuppressFlow();
+            try { return (T)Form.Invoke(action); }
+            finally { flow.Undo(); }
         }
 
         public void Do(Action action)
         {
-            Form.Invoke(action);
+            Do(() => { action(); return true; });
         }
 
         /// <summary>Runs a handler that opens a dialog, without waiting for it to close.</summary>
         public void Begin(Action action)
         {
-            Form.BeginInvoke(action);
+            AsyncFlowControl flow = ExecutionContext.SuppressFlow();
+            try { Form.BeginInvoke(action); }
+            finally { flow.Undo(); }
         }
 
         public T Get<T>(string name)
@@ -138,9 +144,10 @@ namespace CalveDor.Tests
             return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault());
         }
 
+        /// <summary>Clicks a dialog's button without waiting, as it may open a message box or another dialog.</summary>
         public void Click(Form dialog, string button)
         {
-            Do(() => Get<Button>(dialog, button).PerformClick());
+            Begin(() => Get<Button>(dialog, button).PerformClick());
         }
 
         public void Type(Form dialog, string box, string text)
