@@ -21,6 +21,8 @@ namespace CalveDor{
       // The saved language is restored through its menu item, which also loads the lists from the cache.
       foreach (ToolStripMenuItem item in languageToolStripMenuItem.DropDownItems)
         if (new System.Globalization.CultureInfo((string)item.Tag).EnglishName == Settings1.Default.language) item.PerformClick();
+      // Under Mono a list view keeps its selection only once its handle exists.
+      foreach (ListView list in new ListView[] { listView1, listView2, listView3 }) list.Handle.ToInt32();
       searchId = Settings1.Default.LatestConnectionId;
       search_Channel(this, EventArgs.Empty);
       ListView stations = tabGeneral.SelectedIndex == 0 ? listView1 : listView3;

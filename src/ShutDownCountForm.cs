@@ -24,7 +24,8 @@ namespace CalveDor
             if (seconds <= 0)
             {
                 timerCount.Enabled = false;
-                Application.Exit();
+                // The program's main window is the first open form; closing it ends the program.
+                Application.OpenForms[0].Close();
             }
         }
 

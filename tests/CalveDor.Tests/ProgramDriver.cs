@@ -28,6 +28,7 @@ namespace CalveDor.Tests
 
         private ProgramDriver()
         {
+            failure = null;
             ui = new Thread(() =>
             {
                 try { typeof(MainForm).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] }); }
@@ -141,7 +142,7 @@ namespace CalveDor.Tests
 
         public T Dialog<T>() where T : Form
         {
-            return WaitFor(() => Application.OpenForms.OfType<T>().FirstOrDefault());
+            return WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible));
         }
 
         /// <summary>Clicks a dialog's button without waiting, as it may open a message box or another dialog.</summary>
@@ -158,7 +159,7 @@ namespace CalveDor.Tests
         /// <summary>Waits for a message box, closes it with <paramref name="answer"/> and returns its text.</summary>
         public string Message(DialogResult answer = DialogResult.OK)
         {
-            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"));
+            Form box = WaitFor(() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
             string text = Get<string>(box, "msgbox_text");
             Do(() => { box.DialogResult = answer; });
             Until(() => !Application.OpenForms.Cast<Form>().Contains(box));
