@@ -101,8 +101,10 @@ namespace AxWMPLib
                     });
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                // An error response holds its connection until it is closed.
+                if (e is WebException && ((WebException)e).Response != null) ((WebException)e).Response.Close();
                 Post(id, () => { if (MediaError != null) MediaError(this, new _WMPOCXEvents_MediaErrorEvent(null)); });
             }
         }

@@ -198,7 +198,7 @@ namespace CalveDor.Tests
             if (ui.IsAlive)
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList()) Do(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
-                if (ui.IsAlive) Begin(() => Form.Close());
+                if (ui.IsAlive && Form.IsHandleCreated) Begin(() => Form.Close());
             }
             ui.Join(15000);
         }
