@@ -88,8 +88,9 @@ namespace StationServer
                         if (headers.ContainsKey("connection") && headers["connection"].ToLowerInvariant() == "close") return;
                     }
                 }
-                catch (IOException)
+                catch (Exception e)
                 {
+                    if (!(e is IOException)) Console.Error.WriteLine(e);
                 }
             }
         }

@@ -113,8 +113,14 @@ namespace AxWMPLib
 
         private void Post(int id, Action action)
         {
-            if (!IsHandleCreated) return;
-            BeginInvoke((MethodInvoker)delegate { if (id == session) action(); });
+            try
+            {
+                BeginInvoke((MethodInvoker)delegate { if (id == session) action(); });
+            }
+            catch (InvalidOperationException)
+            {
+                // The window is gone: nobody is left to tell.
+            }
         }
 
         private void OnState(int state)

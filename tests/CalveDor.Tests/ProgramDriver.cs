@@ -22,6 +22,8 @@ namespace CalveDor.Tests
 
         static ProgramDriver()
         {
+            // The converter leaves its responses open; all tests share this process's connections to the stand-in.
+            System.Net.ServicePointManager.DefaultConnectionLimit = 16;
             new Thread(() => StationServer.Program.Main(new[] { Port.ToString() })) { IsBackground = true }.Start();
             Thread.Sleep(500);
         }
@@ -62,8 +64,9 @@ namespace CalveDor.Tests
 
         public void PassTrial()
         {
+            int launches = Settings1.Default.c3;
             Click(Dialog<Splash>(), "btnContinue");
-            Until(() => Get<System.Windows.Forms.Timer>("timer3").Enabled);
+            Until(() => Get<System.Windows.Forms.Timer>("timer3").Enabled || Settings1.Default.c3 > launches);
         }
 
         public static T WaitFor<T>(Func<T> probe, int seconds = 15)
@@ -148,7 +151,7 @@ namespace CalveDor.Tests
         /// <summary>Clicks a dialog's button without waiting, as it may open a message box or another dialog.</summary>
         public void Click(Form dialog, string button)
         {
-            Begin(() => Get<Button>(dialog, button).PerformClick());
+            Begin(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Button>(dialog, button), new object[] { EventArgs.Empty }));
         }
 
         public void Type(Form dialog, string box, string text)
