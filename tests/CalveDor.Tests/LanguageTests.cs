@@ -25,8 +25,10 @@ namespace CalveDor.Tests
                 Assert.Equal("German (Germany)", Settings1.Default.language);
                 program.Call("englishToolStripMenuItem_Click");
                 Assert.Equal(new[] { "&File", "Ready", "Stop", "Country", "Hungary,Germany,France,Italy" }, Texts(program));
+                program.Call("vietnameseToolStripMenuItem_Click");
             }
-            using (ProgramDriver program = ProgramDriver.Start(s => { s.language = "Vietnamese (Vietnam)"; }))
+            // The next start reads the saved settings back from their file.
+            using (ProgramDriver program = ProgramDriver.Start(s => s.Reload()))
             {
                 Assert.Equal(new[] { "&Tệp", "Sẵn sàng", "Dừng", "Quốc gia", "Hungary,Đức,Pháp,Ý" }, Texts(program));
                 Assert.True(program.Do(() => program.Get<ToolStripMenuItem>("vietnameseToolStripMenuItem").Checked));
