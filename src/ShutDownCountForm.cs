@@ -26,6 +26,7 @@ namespace CalveDor
                 timerCount.Enabled = false;
                 // The program's main window is the first open form; closing it ends the program.
                 Application.OpenForms[0].Close();
+                Close();
             }
         }
 

@@ -198,12 +198,20 @@ namespace CalveDor.Tests
 
         public void Dispose()
         {
-            if (ui.IsAlive)
+            try
             {
-                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm)).ToList()) Do(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
-                if (ui.IsAlive && Form.IsHandleCreated) Begin(() => Form.Close());
+                if (ui.IsAlive && Form.IsHandleCreated)
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm) && f.Visible).ToList()) Do(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
+                    Begin(() => Form.Close());
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // The program closed meanwhile.
             }
             ui.Join(15000);
         }
+
     }
 }
