@@ -730,6 +730,8 @@ namespace CalveDor
         /// </summary>
         private void MainForm_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown again when the mini player below hides and shows the form; it runs once.
+            Shown -= MainForm_Shown;
             listView2.Columns[0].ImageIndex = 1;
             // c1 is incremented and saved on every show, before any check can close the form, so
             // aborted launches are counted too.

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -99,6 +100,7 @@ namespace CalveDor.Tests
                 Assert.Equal("Spree TV", program.Do(() => program.Get<ListView>("listView3").SelectedItems[0].Text));
                 program.Until(() => program.Get<Label>("miniPlayerLbl").Text == "Spree TV - " + Properties.Resources.StrLabel2);
                 Assert.True(program.Get<bool>("flagActivateMiniPlayer"));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToList(), f => f is Splash && f.Visible);
             }
         }
 

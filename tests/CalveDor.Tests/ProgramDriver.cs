@@ -202,7 +202,9 @@ namespace CalveDor.Tests
             {
                 if (ui.IsAlive && Form.IsHandleCreated)
                 {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm) && f.Visible).ToList()) Do(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => !(f is MainForm) && f.Visible).ToList()) Begin(() => { open.DialogResult = DialogResult.Cancel; open.Close(); });
+                    // The main window closes once the dialogs' loops have ended.
+                    Until(() => !Application.OpenForms.Cast<Form>().Any(f => !(f is MainForm) && f.Visible));
                     Begin(() => Form.Close());
                 }
             }
