@@ -137,6 +137,8 @@ namespace CalveDor.Tests
                 Assert.Equal("CalveDor 1.0.0.0", program.Do(() => ProgramDriver.Get<Label>(about, "labelProduct").Text));
                 Assert.Equal(Properties.Resources.StrLabel19 + ": 7, " + Properties.Resources.StrLabel20 + ": 3", program.Do(() => ProgramDriver.Get<Label>(about, "labelCounts").Text));
                 Assert.Equal(Properties.Resources.StrLabel12, program.Do(() => ProgramDriver.Get<Label>(about, "labelRegistration").Text));
+                program.Click(about, "btnOK");
+                program.Until(() => !about.Visible);
             }
         }
     }
