@@ -140,7 +140,12 @@ namespace CalveDor.Tests
         /// <summary>A mouse click on a MainForm control: a check button toggles before its Click runs.</summary>
         public void Press(string control)
         {
-            Do(() => { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Control>(control), new object[] { EventArgs.Empty }); });
+            Do(() => MouseClick(Get<Control>(control)));
+        }
+
+        private static void MouseClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         public T Dialog<T>() where T : Form
@@ -151,7 +156,7 @@ namespace CalveDor.Tests
         /// <summary>Clicks a dialog's button without waiting, as it may open a message box or another dialog.</summary>
         public void Click(Form dialog, string button)
         {
-            Begin(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Get<Button>(dialog, button), new object[] { EventArgs.Empty }));
+            Begin(() => MouseClick(Get<Button>(dialog, button)));
         }
 
         public void Type(Form dialog, string box, string text)
