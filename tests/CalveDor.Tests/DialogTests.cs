@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -139,6 +141,24 @@ namespace CalveDor.Tests
                 Assert.Equal(Properties.Resources.StrLabel12, program.Do(() => ProgramDriver.Get<Label>(about, "labelRegistration").Text));
                 program.Click(about, "btnOK");
                 program.Until(() => !about.Visible);
+            }
+        }
+
+        [Fact]
+        public void HelpContentsStartsTheHelpProgramBesideTheExecutable()
+        {
+            // Help.exe is looked for beside the running executable, so the program runs here in a process and on a
+            // display of its own, with fresh settings, and xdotool clicks Continue, Help and Contents as a user does.
+            string clicks = "x='timeout 60 xdotool search --sync --onlyvisible --name'; mono CalveDor.exe & "
+                + "$x '^Continue$' mousemove --window %1 5 5 click 1"
+                + " && $x '^CalveDor [0-9]' sleep 1 mousemove --window %1 190 12 click 1 sleep 1 mousemove --window %1 240 40 click 1"
+                + " && $x '^CalveDor Help$' windowkill %1; found=$?; kill $!; exit $found";
+            ProcessStartInfo start = new ProcessStartInfo("xvfb-run", "-a bash -c \"" + clicks + "\"") { WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory, UseShellExecute = false };
+            start.EnvironmentVariables["HOME"] = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            using (Process program = Process.Start(start))
+            {
+                program.WaitForExit();
+                Assert.Equal(0, program.ExitCode);
             }
         }
     }
