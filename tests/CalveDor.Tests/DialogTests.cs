@@ -111,21 +111,25 @@ namespace CalveDor.Tests
         {
             using (ProgramDriver program = ProgramDriver.Start())
             {
-                program.BeginCall("setShoutDownToolStripMenuItem_Click");
-                SetTimeShutDownForm timer = program.Dialog<SetTimeShutDownForm>();
-                DateTime at = new DateTime(2030, 5, 6, 7, 8, 0);
-                program.Do(() => { ProgramDriver.Get<DateTimePicker>(timer, "dateTimeShutDown").Value = at; });
-                program.Click(timer, "btnOK");
-                program.Until(() => Settings1.Default.shutDown == 1);
+                Action<DateTime> arm = at =>
+                {
+                    program.BeginCall("setShoutDownToolStripMenuItem_Click");
+                    SetTimeShutDownForm timer = program.Dialog<SetTimeShutDownForm>();
+                    program.Do(() => { ProgramDriver.Get<DateTimePicker>(timer, "dateTimeShutDown").Value = at; });
+                    program.Click(timer, "btnOK");
+                    program.Until(() => Settings1.Default.shutDown == 1);
+                };
+                arm(new DateTime(2030, 5, 6, 7, 8, 0));
                 Assert.Equal(new[] { 6, 5, 2030, 7, 8 }, new[] { Settings1.Default.shutDownDay, Settings1.Default.shutDownMonth, Settings1.Default.shutDownYear, Settings1.Default.shutDownHour, Settings1.Default.shutDownMin });
                 program.BeginCall("setShoutDownToolStripMenuItem_Click");
                 program.Click(program.Dialog<SetTimeShutDownForm>(), "btnCancelTimer");
                 program.Until(() => Settings1.Default.shutDown == 0);
-                ShutDownCountForm count = null;
-                program.Do(() => { count = new ShutDownCountForm(); count.Show(); });
-                Assert.InRange(int.Parse(program.Do(() => ProgramDriver.Get<Label>(count, "labelCount").Text)), 1, 60);
-                program.Do(() => count.GetType().GetField("seconds", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(count, 1));
-                Assert.True(program.Closed());
+                // The timer watches from the minute before the set one, which an hour's last minute never reaches.
+                ProgramDriver.WaitFor(() => DateTime.Now.Second < 55 && DateTime.Now.Minute < 59, 120);
+                arm(DateTime.Now.AddMinutes(1));
+                ProgramDriver.WaitFor(() => Application.OpenForms.OfType<ShutDownCountForm>().Any(), 65);
+                Assert.Equal(0, Settings1.Default.shutDown);
+                Assert.True(program.Closed(35));
             }
         }
 

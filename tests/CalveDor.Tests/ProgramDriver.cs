@@ -196,9 +196,9 @@ namespace CalveDor.Tests
         }
 
         /// <summary>Whether the program has ended, waiting a little for it.</summary>
-        public bool Closed()
+        public bool Closed(int seconds = 10)
         {
-            return ui.Join(10000);
+            return ui.Join(seconds * 1000);
         }
 
         public void Dispose()
