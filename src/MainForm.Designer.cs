@@ -1679,7 +1679,7 @@ namespace CalveDor
         // miniPlayerLbl
         // 
         this.miniPlayerLbl.Location = new System.Drawing.Point(11, 136);
-        this.miniPlayerLbl.Size = new System.Drawing.Size(228, 13);
+        this.miniPlayerLbl.Size = new System.Drawing.Size(228, 15);
         this.miniPlayerLbl.BackColor = System.Drawing.Color.Black;
         this.miniPlayerLbl.ForeColor = System.Drawing.Color.White;
         this.miniPlayerLbl.Name = "miniPlayerLbl";
