@@ -17,6 +17,17 @@ namespace CalveDor
             }
         }
 
+        /// <summary>
+        /// Mono writes a setting that still holds its default as an empty value, which then reads back as "";
+        /// each setting is given its own value first, so that every value is written out.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting()]
         [DefaultSettingValue("0")]
         public string btnRvn1id

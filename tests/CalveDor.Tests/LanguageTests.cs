@@ -28,7 +28,7 @@ namespace CalveDor.Tests
                 program.Call("vietnameseToolStripMenuItem_Click");
             }
             // The next start reads the saved settings back from their file.
-            using (ProgramDriver program = ProgramDriver.Start(s => s.Reload()))
+            using (ProgramDriver program = ProgramDriver.Start(restart: true))
             {
                 Assert.Equal(new[] { "&Tệp", "Sẵn sàng", "Dừng", "Quốc gia", "Hungary,Đức,Pháp,Ý" }, Texts(program));
                 Assert.True(program.Do(() => program.Get<ToolStripMenuItem>("vietnameseToolStripMenuItem").Checked));

@@ -43,20 +43,28 @@ namespace CalveDor.Tests
         }
 
         /// <summary>
-        /// Fresh settings pointing at the stand-in, a fresh data cache whose streams point at it, then Program.Main;
-        /// the trial screen is passed with Continue unless <paramref name="passTrial"/> is false.
+        /// Program.Main as on a new user's machine: no settings file, so every setting holds its default but ServerName,
+        /// which points at the stand-in, and a fresh data cache whose streams point at it. A <paramref name="restart"/>
+        /// keeps what the last run left and reads the settings back from their file. The trial screen is passed with
+        /// Continue unless <paramref name="passTrial"/> is false.
         /// </summary>
-        public static ProgramDriver Start(Action<Settings1> settings = null, bool passTrial = true)
+        public static ProgramDriver Start(Action<Settings1> settings = null, bool passTrial = true, bool restart = false)
         {
-            foreach (System.Configuration.SettingsProperty property in Settings1.Default.Properties)
-                Settings1.Default[property.Name] = System.ComponentModel.TypeDescriptor.GetConverter(property.PropertyType).ConvertFromInvariantString((string)property.DefaultValue);
-            Settings1.Default.ServerName = "http://localhost:" + Port + "/";
+            string profile = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            if (!restart && Directory.Exists(profile))
+                foreach (string file in Directory.GetFiles(profile, "user.config", SearchOption.AllDirectories).Where(f => f.Contains(typeof(ProgramDriver).Assembly.GetName().Name + "_")))
+                    File.Delete(file);
+            Settings1.Default.Reload();
+            if (!restart) Settings1.Default.ServerName = "http://localhost:" + Port + "/";
             if (settings != null) settings(Settings1.Default);
             Settings1.Default.Save();
-            if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);
-            Directory.CreateDirectory(DataPath);
-            foreach (string file in Directory.GetFiles(ShippedData))
-                File.WriteAllText(Path.Combine(DataPath, Path.GetFileName(file)), File.ReadAllText(file).Replace(":8411/", ":" + Port + "/"));
+            if (!restart)
+            {
+                if (Directory.Exists(DataPath)) Directory.Delete(DataPath, true);
+                Directory.CreateDirectory(DataPath);
+                foreach (string file in Directory.GetFiles(ShippedData))
+                    File.WriteAllText(Path.Combine(DataPath, Path.GetFileName(file)), File.ReadAllText(file).Replace(":8411/", ":" + Port + "/"));
+            }
             ProgramDriver driver = new ProgramDriver();
             if (passTrial) driver.PassTrial();
             return driver;
