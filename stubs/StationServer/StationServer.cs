@@ -39,7 +39,9 @@ namespace StationServer
             }
         }
 
-        // HTTP/1.1 with persistent connections and Content-Length: the client leaves some responses open.
+        // HTTP/1.1 with persistent connections and chunked bodies: the client leaves some responses open, and Mono frees
+        // the connection of an open response only once it has read the end of its body, which a Content-Length body
+        // that arrives together with the headers never shows it.
         private static void Serve(TcpClient client)
         {
             using (client)
@@ -83,8 +85,9 @@ namespace StationServer
                             reply = "not found";
                         }
                         byte[] data = Encoding.UTF8.GetBytes(reply);
-                        Write(stream, "HTTP/1.1 " + status + (status == 200 ? " OK" : " Not Found") + "\r\nContent-Type: " + type + "\r\nContent-Length: " + data.Length + "\r\n" + extra + "\r\n");
+                        Write(stream, "HTTP/1.1 " + status + (status == 200 ? " OK" : " Not Found") + "\r\nContent-Type: " + type + "\r\nTransfer-Encoding: chunked\r\n" + extra + "\r\n" + data.Length.ToString("x") + "\r\n");
                         stream.Write(data, 0, data.Length);
+                        Write(stream, "\r\n0\r\n\r\n");
                         if (headers.ContainsKey("connection") && headers["connection"].ToLowerInvariant() == "close") return;
                     }
                 }

@@ -22,8 +22,6 @@ namespace CalveDor.Tests
 
         static ProgramDriver()
         {
-            // The converter leaves its responses open; all tests share this process's connections to the stand-in.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 16;
             new Thread(() => StationServer.Program.Main(new[] { Port.ToString() })) { IsBackground = true }.Start();
             Thread.Sleep(500);
         }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -115,13 +114,15 @@ namespace CalveDor.Tests
         {
             using (ProgramDriver program = ProgramDriver.Start())
             {
-                foreach (string file in Directory.GetFiles(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "ConverterData")))
-                    File.Copy(file, Path.Combine(ProgramDriver.DataPath, Path.GetFileName(file)), true);
                 program.Do(() => { program.Get<TabControl>("tabControl1").SelectedIndex = 1; });
                 program.Call("toolStripButton2_Click_1");
                 string channels = Channels();
-                Assert.Contains("Converted Pop", channels);
-                Assert.DoesNotContain("Converted Rock", channels);
+                Assert.Contains("Tisza Pop Radio", channels);
+                Assert.Contains("Tisza TV", channels);
+                Assert.DoesNotContain("Mecsek Rock", channels);
+                program.Do(() => { program.Get<TabControl>("tabControl1").SelectedIndex = 0; });
+                program.Call("toolStripButton2_Click_1");
+                Assert.Contains("Mecsek Rock", Channels());
                 program.Call("toolStripButton3_Click");
                 using (WebClient client = new WebClient())
                     Assert.Contains("Spain", client.UploadString("http://localhost:" + ProgramDriver.Port + "/loadcountries.php", "&language=English"));
