@@ -2073,6 +2073,9 @@ namespace CalveDor
         this.listView3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.listView3_KeyDown);
         this.listView3.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.listView3_ColumnClick);
         this.listView3.ItemDrag += new System.Windows.Forms.ItemDragEventHandler(this.listView3_ItemDrag);
+        this.listView1.VisibleChanged += new System.EventHandler(this.listView_VisibleChanged);
+        this.listView2.VisibleChanged += new System.EventHandler(this.listView_VisibleChanged);
+        this.listView3.VisibleChanged += new System.EventHandler(this.listView_VisibleChanged);
         this.tabGeneral.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabGeneral_Selected);
         this.tabControl1.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControl1_Selected);
         this.btnRvTv1.CheckedChanged += new System.EventHandler(this.btnRvTv1_CheckedChanged_1);

@@ -28,6 +28,11 @@ namespace CalveDor{
       ListView stations = tabGeneral.SelectedIndex == 0 ? listView1 : listView3;
       if (stations.SelectedIndices.Count > 0) numberStationForAutoStart = stations.SelectedIndices[0];
     }
+    // Mono leaves a list's column header undrawn when the list is shown again; a change of view draws it.
+    private void listView_VisibleChanged(object sender, EventArgs e){
+      ListView list = (ListView)sender;
+      if (list.Visible) { list.View = View.List; list.View = View.Details; }
+    }
     //--------------------------------------------
     private void Load_Lang(){
       flagCompleteLoad = true;

@@ -64,15 +64,17 @@ namespace CalveDor.Tests
         }
 
         [Fact]
-        public void ColumnClickSortsAndASecondClickReverses()
+        public void ColumnClickSortsAndASecondClickReversesAfterTheMiniPlayer()
         {
             using (ProgramDriver program = ProgramDriver.Start())
             {
                 program.SelectStation("DE", "none");
                 string[] names = program.Do(() => program.Get<ListView>("listView1").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
-                program.Call("listView1_ColumnClick", new ColumnClickEventArgs(0));
-                string[] reversed = program.Do(() => program.Get<ListView>("listView1").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
-                Assert.Equal(names.Reverse(), reversed);
+                program.Call("toolStripButton6_Click");
+                program.Call("btnMiniPlayerFullMode_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                // The user clicks the "Name" header, which must be there again after the mini player.
+                program.Point("listView1", 20, 5);
+                program.Until(() => program.Get<ListView>("listView1").Items.Cast<ListViewItem>().Select(i => i.Text).SequenceEqual(names.Reverse()), 5);
                 Assert.Equal(names.OrderBy(n => n), names);
                 program.Call("listView1_ColumnClick", new ColumnClickEventArgs(1));
                 Assert.Equal(new[] { "Berlin Info", "Rhein Jazz Radio" }, program.Do(() => program.Get<ListView>("listView1").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray()));

@@ -154,6 +154,13 @@ namespace CalveDor.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>A pointer click through the X server at a point of a MainForm control, where a user clicks.</summary>
+        public void Point(string control, int x, int y)
+        {
+            System.Drawing.Point at = Do(() => Get<Control>(control).PointToScreen(new System.Drawing.Point(x, y)));
+            System.Diagnostics.Process.Start("xdotool", "mousemove " + at.X + " " + at.Y + " click 1").WaitForExit();
+        }
+
         public T Dialog<T>() where T : Form
         {
             return WaitFor(() => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible));
