@@ -25,6 +25,21 @@ namespace CalveDor.Tests
         }
 
         [Fact]
+        public void SettingsKeepTheirDefaultsThroughTheFirstSaveAndARestart()
+        {
+            using (ProgramDriver program = ProgramDriver.Start())
+                program.Call("exitToolStripMenuItem_Click");
+            using (ProgramDriver program = ProgramDriver.Start(restart: true))
+            {
+                Assert.Equal(new object[] { "http://localhost:" + ProgramDriver.Port + "/", 1, "0" }, new object[] { Settings1.Default.ServerName, Settings1.Default.Quality_Rv, Settings1.Default.btnRvn1id });
+                program.SelectStation("DE", "1004");
+                // A drop on an empty preset fills it without a question, which would hold the preset unchanged.
+                program.BeginCall("btnRvTv1_DragDrop", Drop);
+                program.Until(() => Settings1.Default.btnRvn1id == "1004", 5);
+            }
+        }
+
+        [Fact]
         public void DropOnAnOccupiedPresetAsksBeforeReplacing()
         {
             using (ProgramDriver program = ProgramDriver.Start(s => { s.btnRvn5id = "1004"; s.btnRv5Name = "Rhein Jazz Radio"; }))
