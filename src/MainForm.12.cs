@@ -340,7 +340,20 @@ namespace CalveDor {
         private void homePageToolStripMenuItem_Click(object d, System.EventArgs v) {
             // The home page address comes from the string resource StrLabel21 and is opened with
             // the shell's default handler.
-            System.Diagnostics.Process.Start(Properties.Resources.ResourceManager.GetString("StrLabel21"));
+            this.OpenPage(Properties.Resources.ResourceManager.GetString("StrLabel21"));
+        }
+        
+        /// <summary>
+        /// Opens a web address in the default browser. Mono does not hand an address to the
+        /// desktop, so there it goes through xdg-open.
+        /// </summary>
+        private void OpenPage(string url) {
+            try {
+                System.Diagnostics.Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception) {
+                System.Diagnostics.Process.Start("xdg-open", url);
+            }
         }
         
         /// <summary>
@@ -780,11 +793,11 @@ namespace CalveDor {
         }
 		
         /// <summary>
-        /// Shows exactly one of the two items: Context2MenuItem1 while the form is minimized, and
-        /// Context2MenuItem2 otherwise.
+        /// Shows exactly one of the two items: Context2MenuItem1 while the form is minimized or
+        /// hidden (Mono reads a hidden form back as Normal), and Context2MenuItem2 otherwise.
         /// </summary>
         private void contextMenu_Opening(object d, System.ComponentModel.CancelEventArgs v) {
-            if ((this.WindowState == System.Windows.Forms.FormWindowState.Minimized)) {
+            if ((this.WindowState == System.Windows.Forms.FormWindowState.Minimized) || !this.Visible) {
                 this.Context2MenuItem2.Visible = false;
                 this.Context2MenuItem1.Visible = true;
             }

@@ -1079,7 +1079,7 @@ namespace CalveDor
 		//Purchase premium
 		private void purchaseToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			System.Diagnostics.Process.Start(Properties.Resources.ResourceManager.GetString("StrLabel18"));
+			OpenPage(Properties.Resources.ResourceManager.GetString("StrLabel18"));
 		}
 
 		private void MainForm_FormClosing(object sender, FormClosingEventArgs e)

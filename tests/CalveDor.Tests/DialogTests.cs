@@ -149,6 +149,24 @@ namespace CalveDor.Tests
         }
 
         [Fact]
+        public void HelpHomePageAndPurchaseHandTheirAddressToTheBrowser()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            string browser = Path.Combine(folder, "browser"), pages = Path.Combine(folder, "pages");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> " + pages + "\n");
+            Process.Start("chmod", "+x " + browser).WaitForExit();
+            Environment.SetEnvironmentVariable("BROWSER", browser);
+            using (ProgramDriver program = ProgramDriver.Start())
+            {
+                program.Call("homePageToolStripMenuItem_Click");
+                program.Call("purchaseToolStripMenuItem_Click");
+                string[] expected = { Properties.Resources.StrLabel21, Properties.Resources.StrLabel18 };
+                Assert.True(program.Until(() => File.Exists(pages) && File.ReadAllLines(pages).OrderBy(line => line).SequenceEqual(expected.OrderBy(line => line))));
+                Assert.True(program.Do(() => program.Form.Visible));
+            }
+        }
+
+        [Fact]
         public void HelpContentsStartsTheHelpProgramBesideTheExecutable()
         {
             // Help.exe is looked for beside the running executable, so the program runs here in a process and on a

@@ -37,9 +37,12 @@ namespace CalveDor.Tests
         {
             using (ProgramDriver program = ProgramDriver.Start())
             {
-                program.Call("minimizeContextMenu_Click");
+                ContextMenuStrip menu = program.Get<ContextMenuStrip>("contextMenu");
+                program.Do(() => menu.Items["Context2MenuItem2"].PerformClick());
                 Assert.False(program.Do(() => program.Form.Visible));
-                program.Call("restoreContextMenu_Click");
+                program.Do(() => menu.Show(10, 10));
+                Assert.True(program.Do(() => menu.Items["Context2MenuItem1"].Available && !menu.Items["Context2MenuItem2"].Available));
+                program.Do(() => { menu.Close(); menu.Items["Context2MenuItem1"].PerformClick(); });
                 Assert.True(program.Do(() => program.Form.Visible && program.Form.WindowState == FormWindowState.Normal));
                 program.Call("ExitContextMenu_Click");
                 Assert.True(program.Closed());
