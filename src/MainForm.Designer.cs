@@ -1982,6 +1982,9 @@ namespace CalveDor
         this.notifyIcon1.Icon = System.Drawing.SystemIcons.Application;
         resources.ApplyResources(this.notifyIcon1, "notifyIcon1");
         this.notifyIcon1.Visible = true;
+        // Mono's NotifyIcon(IContainer) does not join the container, so the icon would not be
+        // disposed with the form and its finalizer would fail as the program ends.
+        this.components.Add(this.notifyIcon1);
         // 
         // imageList1
         // 

@@ -44,8 +44,10 @@ namespace CalveDor.Tests
                 Assert.True(program.Do(() => menu.Items["Context2MenuItem1"].Available && !menu.Items["Context2MenuItem2"].Available));
                 program.Do(() => { menu.Close(); menu.Items["Context2MenuItem1"].PerformClick(); });
                 Assert.True(program.Do(() => program.Form.Visible && program.Form.WindowState == FormWindowState.Normal));
+                bool iconDisposed = false;
+                program.Get<NotifyIcon>("notifyIcon1").Disposed += delegate { iconDisposed = true; };
                 program.Call("ExitContextMenu_Click");
-                Assert.True(program.Closed());
+                Assert.True(program.Closed() && iconDisposed);
             }
         }
     }
