@@ -911,30 +911,32 @@ namespace CalveDor
             SetTimeShutDownForm1.ShowDialog(this);
         }
         /// <summary>
-        /// Polls the saved shutdown time. Every part must equal the current local time; a zero
+        /// Polls the saved shutdown time. Every part must equal the local time one minute ahead, so
+        /// that a target at minute zero is met in the last minute of the hour before; a zero
         /// shutDown flag disables it. When the target minute is two ahead, the interval drops to
         /// 100 ms, so the next step is caught promptly.
         /// </summary>
         private void timerShutDown_Tick(object sender, EventArgs e)
         {
+            DateTime next = DateTime.Now.AddMinutes(1);
             if (Settings1.Default.shutDown == 1)
             {
-                if (Settings1.Default.shutDownDay == DateTime.Now.Day)
+                if (Settings1.Default.shutDownDay == next.Day)
                 {
-                    if (Settings1.Default.shutDownMonth == DateTime.Now.Month)
+                    if (Settings1.Default.shutDownMonth == next.Month)
                     {
-                        if (Settings1.Default.shutDownYear == DateTime.Now.Year)
+                        if (Settings1.Default.shutDownYear == next.Year)
                         {
-                            if (Settings1.Default.shutDownHour == DateTime.Now.Hour)
+                            if (Settings1.Default.shutDownHour == next.Hour)
                             {
-                                if (Settings1.Default.shutDownMin == DateTime.Now.Minute + 2)
+                                if (Settings1.Default.shutDownMin == next.Minute + 1)
                                 {
                                     timerShutDown.Interval = 100;
                                 }
                                 // Within the minute before the target, once 31 or fewer seconds of
                                 // the current minute remain, the countdown form opens. At
                                 // 12:04:40, sec is 20, so the form opens when the target is 12:05.
-                                if (Settings1.Default.shutDownMin == DateTime.Now.Minute + 1)
+                                if (Settings1.Default.shutDownMin == next.Minute)
                                 {
 
                                     int sec = 60 - DateTime.Now.Second;

@@ -437,6 +437,7 @@ namespace CalveDor
 						// The response is read to the end but not examined. A request only fails
 						// this loop when GetResponse throws, e.g. on a non-success HTTP status.
 						string responseData = s1.ReadToEnd();
+						s1.Close(); response.Close();
 					}
 				}
 				// The TV list is handled exactly like the radio list except that it sends type=tv.
@@ -524,6 +525,7 @@ namespace CalveDor
 						System.Net.HttpWebResponse response = (System.Net.HttpWebResponse) myReq.GetResponse();
 						System.IO.StreamReader s1 = new System.IO.StreamReader(response.GetResponseStream(),System.Text.Encoding.UTF8);
 						string responseData = s1.ReadToEnd();
+						s1.Close(); response.Close();
 					}
 				}
 				// Progress is updated only after both lists of this country have been sent.
@@ -586,6 +588,7 @@ namespace CalveDor
 				System.Net.HttpWebResponse response = (System.Net.HttpWebResponse) myReq.GetResponse();
 				System.IO.StreamReader s1 = new System.IO.StreamReader(response.GetResponseStream(),System.Text.Encoding.UTF8);
 				string responseData = s1.ReadToEnd();
+				s1.Close(); response.Close();
 				ProgressBar1.Value=i+1;
 			}
 			}catch(Exception eErr){
@@ -611,19 +614,14 @@ namespace CalveDor
 			// If either the email or the password is an empty string, the new account dialog
 			// opens. Otherwise the existing account details dialog opens.
 			if ((Settings1.Default.MyAccountEmail=="")||(Settings1.Default.MyAccountPassword=="")){
-				DialogResult OK=DialogResult.OK;
 				Form f = new NewAccount();
-				// The dialog is disposed only when it closes with OK. For any other result, the
-				// form is left for the garbage collector.
-				if (f.ShowDialog(this) == OK) {
-					f.Dispose();
-				}
+				// The dialog is disposed however it closes.
+				f.ShowDialog(this);
+				f.Dispose();
 			}else{
-				DialogResult OK=DialogResult.OK;
 				Form f = new MyAccount();
-				if (f.ShowDialog(this) == OK) {
-					f.Dispose();
-				}
+				f.ShowDialog(this);
+				f.Dispose();
 			}
 		}
 	}

@@ -1156,7 +1156,7 @@ namespace CalveDor
 		{
 			//Завершение приложения
 			notifyIcon1.Dispose();
-			Environment.Exit(0);
+			Close();
 		}
 	
 		#endregion

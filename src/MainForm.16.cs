@@ -40,7 +40,7 @@ namespace CalveDor
           trackBarMiniPlayer.Top       = 153;
           MenuItem24.Top               = 172;
           Button17.Top                 = 151;
-          Button18.Top                 = 164;
+          Button18.Top                 = 166;
           Button19.Top                 = 180;
           Player1.Visible              = true;
           Player1.Top                  = 30;
@@ -366,6 +366,7 @@ namespace CalveDor
         // file is not there.
         process1.StartInfo.FileName = Application.StartupPath.ToString() + "\\Help.exe";
         process1.Start();
+        process1.Dispose();
 			}
       #endregion
 

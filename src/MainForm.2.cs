@@ -37,7 +37,7 @@ namespace CalveDor
 				MenuItem3.Visible=false;MenuItem3.Text=Properties.Resources.StrLabel11;
 				Button3.Visible=false;Button3.Text="";
 				Context1MenuItem3.Visible=false;Context1MenuItem3.Text=Properties.Resources.StrLabel11;
-				Context2MenuItem5.Visible=false;
+				Context2MenuItem5.Visible=false;Context2MenuItem5.Text=Properties.Resources.StrLabel11;
 				MenuItem4.Visible=false;MenuItem4.Text=Properties.Resources.StrLabel11;
 				Button10.Visible=false;Context1MenuItem6.Visible=false;
 				MenuItem7.Visible=false;Button11.Visible=false;
@@ -102,6 +102,7 @@ namespace CalveDor
 							MenuItem4.Text=Properties.Resources.StrLabel11+" ("+listView1.SelectedItems[0].SubItems[8].Text+" kB/s)";
 						}
 					}
+				}
 					/// Help on button
 					if (flagBtnRv!=0) 
 					{
@@ -142,7 +143,6 @@ namespace CalveDor
 						if (flagBtnTv==14) {btnRvTv14.Checked=false;btnRvTv14.BackColor=Color.RoyalBlue;}
 						if (flagBtnTv==15) {btnRvTv15.Checked=false;btnRvTv15.BackColor=Color.RoyalBlue;}
 					}
-				}
 			}
 
 			// Same sequence as tab 0 with listView3. Here GroupBox1 is captioned after

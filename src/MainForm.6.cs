@@ -81,7 +81,7 @@ namespace CalveDor
 			if (WindowState == FormWindowState.Maximized) { WindowState = FormWindowState.Normal; }
 			// Connect starts disabled and is enabled only when the active tab's channel list has a
 			// selection: listView1 for tab 0, listView3 for tab 1.
-			btnMiniPlayerConnect.Image = Resource1.btnConnect_disabled;
+			btnMiniPlayerConnect.Image = Resource1.btnConnect_disabled; flagBtnMiniPlayerConnectDisable = true;
 			if (tabGeneral.SelectedIndex == 0)
 			{
 				if (listView1.SelectedItems.Count > 0)
@@ -130,7 +130,7 @@ namespace CalveDor
 				// below it at around 152, so the form is 206 high.
 				Height = 206; btnMiniPlayerStop.Top = 152; btnMiniPlayerConnect.Top = 152;
 				trackBarMiniPlayer.Top = 153; MenuItem24.Top = 172;
-				Button17.Top = 151; Button18.Top = 165; Button19.Top = 180;
+				Button17.Top = 151; Button18.Top = 166; Button19.Top = 180;
 				Player1.Visible = true; panel1.Visible = true;
 				Player1.Top = 30; panel1.Top = Player1.Top;
 				Player1.Height = 119; panel1.Height = Player1.Height;

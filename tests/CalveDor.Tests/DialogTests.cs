@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -124,12 +125,24 @@ namespace CalveDor.Tests
                 program.BeginCall("setShoutDownToolStripMenuItem_Click");
                 program.Click(program.Dialog<SetTimeShutDownForm>(), "btnCancelTimer");
                 program.Until(() => Settings1.Default.shutDown == 0);
-                // The timer watches from the minute before the set one, which an hour's last minute never reaches.
-                ProgramDriver.WaitFor(() => DateTime.Now.Second < 55 && DateTime.Now.Minute < 59, 120);
-                arm(DateTime.Now.AddMinutes(1));
-                ProgramDriver.WaitFor(() => Application.OpenForms.OfType<ShutDownCountForm>().Any(), 65);
-                Assert.Equal(0, Settings1.Default.shutDown);
-                Assert.True(program.Closed(35));
+                // The machine's clock reads the last minute of an hour, the time zone putting it there, and the timer is
+                // set for minute zero of the next.
+                ProgramDriver.WaitFor(() => DateTime.UtcNow.Second < 20, 60);
+                TimeZoneInfo.ClearCachedData();
+                object zones = typeof(TimeZoneInfo).GetField("s_cachedData", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                zones.GetType().GetField("_localTimeZone", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(zones, TimeZoneInfo.CreateCustomTimeZone("last minute", TimeSpan.FromMinutes(59 - DateTime.UtcNow.Minute), "last minute", "last minute"));
+                try
+                {
+                    arm(DateTime.Now.AddMinutes(1));
+                    Assert.Equal(0, Settings1.Default.shutDownMin);
+                    ProgramDriver.WaitFor(() => Application.OpenForms.OfType<ShutDownCountForm>().Any(), 45);
+                    Assert.Equal(0, Settings1.Default.shutDown);
+                    Assert.True(program.Closed(35));
+                }
+                finally
+                {
+                    TimeZoneInfo.ClearCachedData();
+                }
             }
         }
 

@@ -33,6 +33,8 @@ namespace CalveDor.Tests
                 Assert.Equal(new[] { "128 kB/s", "64 kB/s", "32 kB/s" }, program.Do(() => new[] { "Button1", "Button2", "Button3" }.Select(b => program.Get<Button>(b).Text).ToArray()));
                 Assert.True(program.Do(() => program.Get<Button>("Button1").Enabled && program.Get<Button>("Button3").Visible));
                 Assert.Equal(Properties.Resources.StrLabel11 + " (32 kB/s)", program.Do(() => program.Get<ToolStripMenuItem>("MenuItem4").Text));
+                program.SelectStation("DE", "1006");
+                Assert.Equal(new[] { "768 kB/s", "384 kB/s", "192 kB/s" }, program.Do(() => new[] { "Button1", "Button2", "Button3" }.Select(b => program.Get<Button>(b).Text).ToArray()));
             }
         }
 

@@ -26,7 +26,7 @@ namespace CalveDor.Tests
             using (ProgramDriver program = ProgramDriver.Start())
             {
                 program.Call("toolStripButton6_Click");
-                program.Call("exitToolStripMenuItem_Click");
+                program.Call("btnMiniPlayerClose_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                 program.Dispose();
                 Assert.True(Settings1.Default.MiniPlayerAfterStart);
             }
