@@ -17,7 +17,7 @@ namespace CalveDor {
         /// Runs only when favourite button 15 becomes checked. Unchecking it does nothing here, and
         /// the three tab blocks below are the only places that start playback for this slot.
         /// </summary>
-        private void btnRvTv15_CheckedChanged_1(object d, System.EventArgs v) {
+        private void btnRvTv15_CheckedChanged_1(object sender, System.EventArgs e) {
 		
             if (btnRvTv15.Checked) {
                 // Before the station data has finished loading, a click is undone at once. Setting
@@ -94,8 +94,8 @@ namespace CalveDor {
                                                     // double-click handler performs the same steps as a
                                                     // user picking the station by mouse, which starts
                                                     // playback.
-                                                    this.listView1_Click(d, v);
-                                                    this.listView1_DoubleClick(d, v);
+                                                    this.listView1_Click(sender, e);
+                                                    this.listView1_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }
@@ -164,8 +164,8 @@ namespace CalveDor {
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }
@@ -233,8 +233,8 @@ namespace CalveDor {
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }
@@ -295,21 +295,21 @@ namespace CalveDor {
             }
         }
         
-        private void listView2_KeyDown(object d, System.Windows.Forms.KeyEventArgs v) {
+        private void listView2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e) {
         }
 
 		/// <summary>
 		/// Key releases are routed to the click handler, so moving through listView2 with the
 		/// keyboard updates the selection the same way a mouse click does.
 		/// </summary>
-		private void listView2_KeyUp(object d, System.Windows.Forms.KeyEventArgs v) {
-			this.listView2_Click(d, v);			
+		private void listView2_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e) {
+			this.listView2_Click(sender, e);			
 		}
 
 		/// <summary>
 		/// A click on a country fills the radio and TV lists with its stations.
 		/// </summary>
-		private void listView2_Click(object d, System.EventArgs v) {
+		private void listView2_Click(object sender, System.EventArgs e) {
 			if (this.listView2.SelectedItems.Count > 0) {
 				this.numItemListView2 = this.listView2.SelectedIndices[0];
 				Select_radio_tv();
@@ -320,7 +320,7 @@ namespace CalveDor {
         /// The about box reads countRadio and countTv, so both are recounted before it opens. Any
         /// Type other than "radio", including an empty one, is counted as TV.
         /// </summary>
-        private void aboutToolStripMenuItem_Click(object d, System.EventArgs v) {
+        private void aboutToolStripMenuItem_Click(object sender, System.EventArgs e) {
             countRadio = 0;
             countTv = 0;
             foreach (System.Data.DataRow dr in DS_Channel.Tables[0].Rows) {
@@ -337,7 +337,7 @@ namespace CalveDor {
             }
         }
         
-        private void homePageToolStripMenuItem_Click(object d, System.EventArgs v) {
+        private void homePageToolStripMenuItem_Click(object sender, System.EventArgs e) {
             // The home page address comes from the string resource StrLabel21 and is opened with
             // the shell's default handler.
             this.OpenPage(Properties.Resources.ResourceManager.GetString("StrLabel21"));
@@ -360,7 +360,7 @@ namespace CalveDor {
         /// Hiding the form after minimizing removes it from the taskbar, leaving it reachable
         /// through the context menu.
         /// </summary>
-        private void minimizeContextMenu_Click(object d, System.EventArgs v) {
+        private void minimizeContextMenu_Click(object sender, System.EventArgs e) {
             this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
             this.Hide();
         }
@@ -369,7 +369,7 @@ namespace CalveDor {
         /// Reloads the station list unless statusTrl is set or the list is recent. Each path waits
         /// 3 seconds on the UI thread, so the window does not respond during that time.
         /// </summary>
-        private void btnCheckUpdate_Click(object d, System.EventArgs v) {
+        private void btnCheckUpdate_Click(object sender, System.EventArgs e) {
             if (statusTrl) {
                 MessageBox.Show(Properties.Resources.ResourceManager.GetString("Message22"), "Internet RadioFan", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
@@ -460,16 +460,16 @@ namespace CalveDor {
             }
         }
         
-        private void notifyIcon1_MouseDoubleClick(object d, System.Windows.Forms.MouseEventArgs v) {
+        private void notifyIcon1_MouseDoubleClick(object sender, System.Windows.Forms.MouseEventArgs e) {
         }
         
-        private void contextMenuStrip1_Opening(object d, System.ComponentModel.CancelEventArgs v) {
+        private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e) {
         }
         
-        private void listView1_SelectedIndexChanged(object d, System.EventArgs v) {
+        private void listView1_SelectedIndexChanged(object sender, System.EventArgs e) {
         }
         
-        private void exitToolStripMenuItem_Click(object d, System.EventArgs v) {
+        private void exitToolStripMenuItem_Click(object sender, System.EventArgs e) {
             this.Close();
         }
         
@@ -477,7 +477,7 @@ namespace CalveDor {
         /// All pause controls funnel into this handler. It mirrors btnPause.Checked onto the three
         /// pause menu items so all four always agree.
         /// </summary>
-        private void btnPause_Click(object d, System.EventArgs v) {
+        private void btnPause_Click(object sender, System.EventArgs e) {
             if (btnPause.Checked) {
                     Player1.Ctlcontrols.pause();
                     pauseMenuList.Checked = true;
@@ -506,36 +506,36 @@ namespace CalveDor {
         /// pausing from any menu has the same effect as the button. The same pattern is used in the
         /// two handlers below.
         /// </summary>
-        private void MenuPause_Click(object d, System.EventArgs v) {
+        private void MenuPause_Click(object sender, System.EventArgs e) {
             if (MenuPause.Checked) {
                 btnPause.Checked = true;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
             else {
                 btnPause.Checked = false;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
         }
         
-        private void pauseMenuList_Click(object d, System.EventArgs v) {
+        private void pauseMenuList_Click(object sender, System.EventArgs e) {
             if (pauseMenuList.Checked) {
                 btnPause.Checked = true;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
             else {
                 btnPause.Checked = false;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
         }
         
-        private void PauseContextMenu_Click(object d, System.EventArgs v) {
+        private void PauseContextMenu_Click(object sender, System.EventArgs e) {
             if (PauseContextMenu.Checked) {
                 btnPause.Checked = true;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
             else {
                 btnPause.Checked = false;
-                this.btnPause_Click(d, v);
+                this.btnPause_Click(sender, e);
             }
         }
         
@@ -544,159 +544,159 @@ namespace CalveDor {
         /// tabGeneral.SelectedIndex to choose radio or TV settings. All radio menu items use tab 0.
         /// The TV items below use tab 1, never tab 2.
         /// </summary>
-        private void radioFav1ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav1ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             // If this button is already checked, assigning true raises no event, so nothing
             // restarts.
             this.btnRvTv1.Checked = true;
         }
         
-        private void radioFav2ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav2ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv2.Checked = true;
         }
         
-        private void radioFav3ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav3ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv3.Checked = true;
         }
         
-        private void radioFav4ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav4ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv4.Checked = true;
         }
         
-        private void radioFav5ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav5ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv5.Checked = true;
         }
         
-        private void radioFav6ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav6ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv6.Checked = true;
         }
         
-        private void radioFav7ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav7ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv7.Checked = true;
         }
         
-        private void radioFav8ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav8ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv8.Checked = true;
         }
         
-        private void radioFav9ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav9ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv9.Checked = true;
         }
         
-        private void radioFav10ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav10ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv10.Checked = true;
         }
         
-        private void radioFav11ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav11ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv11.Checked = true;
         }
         
-        private void radioFav12ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav12ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv12.Checked = true;
         }
         
-        private void radioFav13ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav13ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv13.Checked = true;
         }
         
-        private void radioFav14ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav14ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv14.Checked = true;
         }
         
-        private void radioFav15ContextMenu_Click(object d, System.EventArgs v) {
+        private void radioFav15ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 0;
             this.btnRvTv15.Checked = true;
         }
         
-        private void tvFav1ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav1ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv1.Checked = true;
         }
         
-        private void tvFav2ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav2ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv2.Checked = true;
         }
         
-        private void tvFav3ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav3ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv3.Checked = true;
         }
         
-        private void tvFav4ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav4ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv4.Checked = true;
         }
         
-        private void tvFav5ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav5ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv5.Checked = true;
         }
         
-        private void tvFav6ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav6ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv6.Checked = true;
         }
         
-        private void tvFav7ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav7ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv7.Checked = true;
         }
         
-        private void tvFav8ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav8ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv8.Checked = true;
         }
         
-        private void tvFav9ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav9ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv9.Checked = true;
         }
         
-        private void tvFav10ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav10ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv10.Checked = true;
         }
         
-        private void tvFav11ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav11ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv11.Checked = true;
         }
         
-        private void tvFav12ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav12ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv12.Checked = true;
         }
         
-        private void tvFav13ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav13ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv13.Checked = true;
         }
         
-        private void tvFav14ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav14ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv14.Checked = true;
         }
         
-        private void tvFav15ContextMenu_Click(object d, System.EventArgs v) {
+        private void tvFav15ContextMenu_Click(object sender, System.EventArgs e) {
             tabGeneral.SelectedIndex = 1;
             this.btnRvTv15.Checked = true;
         }
         
-        private void trackBar1_Scroll(object d, System.EventArgs v) {
+        private void trackBar1_Scroll(object sender, System.EventArgs e) {
             // The slider value is passed straight to the player. The mini player slider is then
             // set from the player's reported volume rather than from the slider, so both show what
             // the player actually applied.
@@ -711,7 +711,7 @@ namespace CalveDor {
         /// Pressing one volume button clears the other counter, so holding a button only moves the
         /// volume in that direction.
         /// </summary>
-        private void btnSoundUp_MouseDown(object d, System.Windows.Forms.MouseEventArgs v) {
+        private void btnSoundUp_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             TimerVolumeDown = 0;
             TimerVolumeUp = 1;
             timer2.Enabled = true;
@@ -723,7 +723,7 @@ namespace CalveDor {
         /// further tick changes the volume by 5. A quick click that is released before the third
         /// tick changes nothing.
         /// </summary>
-        private void timer2_Tick(object d, System.EventArgs v) {
+        private void timer2_Tick(object sender, System.EventArgs e) {
             if ((TimerVolumeUp > 0)) {
                 TimerVolumeUp = (TimerVolumeUp + 1);
             }
@@ -748,19 +748,19 @@ namespace CalveDor {
             }
         }
         
-        private void btnSoundUp_MouseUp(object d, System.Windows.Forms.MouseEventArgs v) {
+        private void btnSoundUp_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
             // Releasing the button stops the timer. The counters are reset only on the next mouse
             // down.
             timer2.Enabled = false;
         }
         
-        private void btnSoundDown_MouseDown(object d, System.Windows.Forms.MouseEventArgs v) {
+        private void btnSoundDown_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
             TimerVolumeDown = 1;
             TimerVolumeUp = 0;
             timer2.Enabled = true;
         }
         
-        private void btnSoundDown_MouseUp(object d, System.Windows.Forms.MouseEventArgs v) {
+        private void btnSoundDown_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e) {
             timer2.Enabled = false;
         }
         
@@ -768,7 +768,7 @@ namespace CalveDor {
         /// Each bitrate button stops the current stream, clears its URL, and replays the station
         /// from one of the three stored alternate URLs.
         /// </summary>
-        private void btnBitrate1_Click(object d, System.EventArgs v) {
+        private void btnBitrate1_Click(object sender, System.EventArgs e) {
             Player1.Ctlcontrols.stop();
             Player1.URL = "";
             this.Button14.Enabled = false;
@@ -776,7 +776,7 @@ namespace CalveDor {
             this.PlayFile(this.currentUrl1);
         }
         
-        private void btnBitrate2_Click(object d, System.EventArgs v) {
+        private void btnBitrate2_Click(object sender, System.EventArgs e) {
             Player1.Ctlcontrols.stop();
             Player1.URL = "";
             this.Button14.Enabled = false;
@@ -784,7 +784,7 @@ namespace CalveDor {
             this.PlayFile(this.currentUrl2);
         }
         
-        private void btnBitrate3_Click(object d, System.EventArgs v) {
+        private void btnBitrate3_Click(object sender, System.EventArgs e) {
             Player1.Ctlcontrols.stop();
             Player1.URL = "";
             this.Button14.Enabled = false;
@@ -796,7 +796,7 @@ namespace CalveDor {
         /// Shows exactly one of the two items: Context2MenuItem1 while the form is minimized or
         /// hidden (Mono reads a hidden form back as Normal), and Context2MenuItem2 otherwise.
         /// </summary>
-        private void contextMenu_Opening(object d, System.ComponentModel.CancelEventArgs v) {
+        private void contextMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e) {
             if ((this.WindowState == System.Windows.Forms.FormWindowState.Minimized) || !this.Visible) {
                 this.Context2MenuItem2.Visible = false;
                 this.Context2MenuItem1.Visible = true;

@@ -14,7 +14,7 @@ namespace CalveDor
 		/// the station comes from the first selected row of the list on the active tab, so a drop
 		/// with nothing selected throws on SelectedItems[0].
 		/// </summary>
-		private void btnRvTv12_DragDrop(Object d, DragEventArgs v)
+		private void btnRvTv12_DragDrop(Object sender, DragEventArgs e)
 		{
 			// Tab 0 is the radio list (listView1) and stores into the btnRv12 settings; tab 1 is
 			// the TV list (listView3) and stores into btnTv12. Any other tab index leaves the
@@ -87,7 +87,7 @@ namespace CalveDor
 		/// The same steps as button 12, using the btnRv13 and btnTv13 settings. A change to one
 		/// handler has to be repeated in all four.
 		/// </summary>
-		private void btnRvTv13_DragDrop(Object d, DragEventArgs v)
+		private void btnRvTv13_DragDrop(Object sender, DragEventArgs e)
 		{
 			if (tabGeneral.SelectedIndex == 0){
 				// "0" and "-1" both mean button 13 is empty on the radio side.
@@ -142,7 +142,7 @@ namespace CalveDor
 		/// <summary>
 		/// The same steps as button 12, using the btnRv14 and btnTv14 settings.
 		/// </summary>
-		private void btnRvTv14_DragDrop(Object d, DragEventArgs v)
+		private void btnRvTv14_DragDrop(Object sender, DragEventArgs e)
 		{
 			if (tabGeneral.SelectedIndex == 0){
 				if(Settings1.Default.btnRvn14id == "0")
@@ -196,7 +196,7 @@ namespace CalveDor
 		/// <summary>
 		/// The same steps as button 12, using the btnRv15 and btnTv15 settings.
 		/// </summary>
-		private void btnRvTv15_DragDrop(Object d, DragEventArgs v)
+		private void btnRvTv15_DragDrop(Object sender, DragEventArgs e)
 		{
 			if (tabGeneral.SelectedIndex == 0){
 				if(Settings1.Default.btnRvn15id == "0")

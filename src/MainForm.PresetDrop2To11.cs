@@ -15,7 +15,7 @@ namespace CalveDor
 		/// its own name and id pair for this preset, so a radio and a TV station can share one
 		/// button.
 		/// </summary>
-		private void btnRvTv2_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv2_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			// Only one tab index can be current, so at most one of the two blocks below runs per
@@ -104,7 +104,7 @@ namespace CalveDor
 		/// Preset 3 follows the same rules as preset 2, using the btnRv3 and btnTv3 settings. Empty
 		/// ("0" or "-1") is filled at once, and a filled preset is replaced only after Yes.
 		/// </summary>
-		private void btnRvTv3_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv3_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -175,7 +175,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 4 applies the same fill-or-confirm rule to the btnRv4 and btnTv4 settings.
 		/// </summary>
-		private void btnRvTv4_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv4_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -246,7 +246,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 5 applies the same rule to the btnRv5 and btnTv5 settings.
 		/// </summary>
-		private void btnRvTv5_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv5_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -317,7 +317,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 6 applies the same empty-or-ask rule to the btnRv6 and btnTv6 settings.
 		/// </summary>
-		private void btnRvTv6_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv6_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -388,7 +388,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 7 applies the same rule to the btnRv7 and btnTv7 settings.
 		/// </summary>
-		private void btnRvTv7_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv7_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -459,7 +459,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 8 applies the same rule to the btnRv8 and btnTv8 settings.
 		/// </summary>
-		private void btnRvTv8_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv8_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 			if (tabGeneral.SelectedIndex == 0)
 			{
@@ -529,7 +529,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 9 applies the same rule to the btnRv9 and btnTv9 settings.
 		/// </summary>
-		private void btnRvTv9_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv9_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -600,7 +600,7 @@ namespace CalveDor
 		/// <summary>
 		/// Preset 10 applies the same rule to the btnRv10 and btnTv10 settings.
 		/// </summary>
-		private void btnRvTv10_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv10_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)
@@ -672,7 +672,7 @@ namespace CalveDor
 		/// Preset 11 applies the same rule to the btnRv11 and btnTv11 settings. The preset number
 		/// 11 is unrelated to the subitem index 11 used for the id.
 		/// </summary>
-		private void btnRvTv11_DragDrop(object d, System.Windows.Forms.DragEventArgs v)
+		private void btnRvTv11_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 
 			if (tabGeneral.SelectedIndex == 0)

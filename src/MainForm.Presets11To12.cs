@@ -12,7 +12,7 @@ namespace CalveDor
         /// path that clears Checked raises this event again with Checked false, and that call does
         /// nothing.
         /// </summary>
-        private void btnRvTv11_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv11_CheckedChanged_1(object sender, EventArgs e)
         {
             //включение радио или тв по нажатию кнопки
             if (btnRvTv11.Checked == true)
@@ -106,8 +106,8 @@ namespace CalveDor
                                                     // that order. Click selects the channel and
                                                     // double-click starts playback, just as a user
                                                     // would.
-                                                    listView1_Click(d, v);
-                                                    listView1_DoubleClick(d, v);
+                                                    listView1_Click(sender, e);
+                                                    listView1_DoubleClick(sender, e);
                                                     // Forces a repaint so the new selection and label
                                                     // show before any further work.
                                                     Refresh();
@@ -187,8 +187,8 @@ namespace CalveDor
                                                     listView3.EnsureVisible(ObjItems4);
                                                     // The listView3 click then double-click handlers
                                                     // select the channel and start it.
-                                                    listView3_Click(d, v);
-                                                    listView3_DoubleClick(d, v);
+                                                    listView3_Click(sender, e);
+                                                    listView3_DoubleClick(sender, e);
                                                     Refresh();
                                                     break;
                                                 }
@@ -255,8 +255,8 @@ namespace CalveDor
                                                     listView3.Items[ObjItems4].Focused = true;
                                                     listView3.Focus();
                                                     listView3.EnsureVisible(ObjItems4);
-                                                    listView3_Click(d, v);
-                                                    listView3_DoubleClick(d, v);
+                                                    listView3_Click(sender, e);
+                                                    listView3_DoubleClick(sender, e);
                                                     Refresh();
                                                     break;
                                                 }
@@ -300,7 +300,7 @@ namespace CalveDor
         /// <summary>
         /// Same flow as preset 11, using the slot-12 settings and flag value 12.
         /// </summary>
-        private void btnRvTv12_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv12_CheckedChanged_1(object sender, EventArgs e)
         {
             if (btnRvTv12.Checked == true)
             {
@@ -366,8 +366,8 @@ namespace CalveDor
                                                     listView1.EnsureVisible(ObjItems4);
                                                     // Click, then double-click, reproduces the user's
                                                     // selection and playback start.
-                                                    listView1_Click(d, v);
-                                                    listView1_DoubleClick(d, v);
+                                                    listView1_Click(sender, e);
+                                                    listView1_DoubleClick(sender, e);
                                                     Refresh();
                                                     break;
                                                 }
@@ -434,8 +434,8 @@ namespace CalveDor
                                                     listView3.Items[ObjItems4].Focused = true;
                                                     listView3.Focus();
                                                     listView3.EnsureVisible(ObjItems4);
-                                                    listView3_Click(d, v);
-                                                    listView3_DoubleClick(d, v);
+                                                    listView3_Click(sender, e);
+                                                    listView3_DoubleClick(sender, e);
                                                     Refresh();
                                                     break;
                                                 }
@@ -499,8 +499,8 @@ namespace CalveDor
                                                     listView3.Items[ObjItems4].Focused = true;
                                                     listView3.Focus();
                                                     listView3.EnsureVisible(ObjItems4);
-                                                    listView3_Click(d, v);
-                                                    listView3_DoubleClick(d, v);
+                                                    listView3_Click(sender, e);
+                                                    listView3_DoubleClick(sender, e);
                                                     Refresh();
                                                     break;
                                                 }

@@ -13,7 +13,7 @@ namespace CalveDor
 	public partial class MainForm : Form
 	{
 		//btnRvTv13Tv13
-		private void btnRvTv13_CheckedChanged_1(object d, EventArgs v)
+		private void btnRvTv13_CheckedChanged_1(object sender, EventArgs e)
 		{
 			// The handler runs on every Checked change, including the programmatic unchecks below
 			// and in the other preset handlers, so only the transition to checked does any work.
@@ -123,9 +123,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView1.EnsureVisible(k);
 													//действие клика по станции
-													this.listView1_Click(d, v);
+													this.listView1_Click(sender, e);
 													//запуск воспроизведения
-													listView1_DoubleClick(d, v);
+													listView1_DoubleClick(sender, e);
 													//обновление формы
 													this.Refresh();
 													// These three breaks stop at the first match at each
@@ -232,9 +232,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView3.EnsureVisible(k);
 													//действие клика по станции
-													this.listView3_Click(d, v);
+													this.listView3_Click(sender, e);
 													//запуск воспроизведения
-													listView3_DoubleClick(d, v);
+													listView3_DoubleClick(sender, e);
 													//обновление формы
 													this.Refresh();
 													break;
@@ -333,9 +333,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView3.EnsureVisible(k);
 													//действие клика по станции
-													this.listView3_Click(d, v);
+													this.listView3_Click(sender, e);
 													//запуск воспроизведения
-													listView3_DoubleClick(d, v);
+													listView3_DoubleClick(sender, e);
 													//обновление формы
 													this.Refresh();
 													break;
@@ -403,7 +403,7 @@ namespace CalveDor
 			}
 		}
 		//btnRvTv14Tv14
-		private void btnRvTv14_CheckedChanged_1(object d, EventArgs v)
+		private void btnRvTv14_CheckedChanged_1(object sender, EventArgs e)
 		{
 			// Same flow as preset 13, using the btnRvn14id, btnTvn14id, btnRv14Name and
 			// btnTv14Name settings.
@@ -495,9 +495,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView1.EnsureVisible(k);
 													//действие клика по станции
-													this.listView1_Click(d,v);
+													this.listView1_Click(sender,e);
 													//запуск воспроизведения
-													listView1_DoubleClick(d,v);
+													listView1_DoubleClick(sender,e);
 													//обновление формы
 													this.Refresh();
 													break;
@@ -598,9 +598,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView3.EnsureVisible(k);
 													//действие клика по станции
-													this.listView3_Click(d, v);
+													this.listView3_Click(sender, e);
 													//запуск воспроизведения
-													listView3_DoubleClick(d, v);
+													listView3_DoubleClick(sender, e);
 													//обновление формы
 													this.Refresh();
 													break;
@@ -697,9 +697,9 @@ namespace CalveDor
 													//аргумент типа индекс элемента в списке элементов.
 													this.listView3.EnsureVisible(k);
 													//действие клика по станции
-													this.listView3_Click(d, v);
+													this.listView3_Click(sender, e);
 													//запуск воспроизведения
-													listView3_DoubleClick(d, v);
+													listView3_DoubleClick(sender, e);
 													//обновление формы
 													this.Refresh();
 													break;

@@ -18,7 +18,7 @@ namespace CalveDor
   /// Handles preset button 3. Every step runs only while the button is checked, so the unchecking
   /// done here re-enters this handler and falls straight through without side effects.
   /// </summary>
-  private void btnRvTv3_CheckedChanged_1(Object d, EventArgs v)
+  private void btnRvTv3_CheckedChanged_1(Object sender, EventArgs e)
   {
     if(btnRvTv3.Checked) //< При нажатии на кнопку
     {
@@ -105,8 +105,8 @@ namespace CalveDor
           listView1.EnsureVisible(j); 
           // The click and double-click handlers are called in this order with this handler's
           // arguments, the same way a user would pick and then start the channel.
-          listView1_Click(d,v);
-          listView1_DoubleClick(d,v);
+          listView1_Click(sender,e);
+          listView1_DoubleClick(sender,e);
           this.Refresh();
           break;
          }
@@ -197,8 +197,8 @@ namespace CalveDor
           listView3.Items[j].Focused = true;
           listView3.Focus();
           listView3.EnsureVisible(j);
-          listView3_Click(d,v);
-          listView3_DoubleClick(d,v);
+          listView3_Click(sender,e);
+          listView3_DoubleClick(sender,e);
           this.Refresh();
           break;
          }
@@ -256,7 +256,7 @@ namespace CalveDor
   // ==================================================================================================
 
 
-  private void btnRvTv4_CheckedChanged_1(Object d, EventArgs v)
+  private void btnRvTv4_CheckedChanged_1(Object sender, EventArgs e)
   {
     
     if(btnRvTv4.Checked) //< При нажатии на кнопку
@@ -336,8 +336,8 @@ namespace CalveDor
           listView1.EnsureVisible(j); 
           // Selecting the item alone does not play it, so the click and double-click handlers are
           // called next.
-          listView1_Click(d,v);
-          listView1_DoubleClick(d,v);
+          listView1_Click(sender,e);
+          listView1_DoubleClick(sender,e);
           this.Refresh();
           break;
          }
@@ -422,8 +422,8 @@ namespace CalveDor
           listView3.Items[j].Focused = true;
           listView3.Focus();
           listView3.EnsureVisible(j);
-          listView3_Click(d,v);
-          listView3_DoubleClick(d,v);
+          listView3_Click(sender,e);
+          listView3_DoubleClick(sender,e);
           this.Refresh();
           break;
          }
@@ -506,8 +506,8 @@ namespace CalveDor
           listView3.Items[j].Focused = true;
           listView3.Focus();
           listView3.EnsureVisible(j);
-          listView3_Click(d,v);
-          listView3_DoubleClick(d,v);
+          listView3_Click(sender,e);
+          listView3_DoubleClick(sender,e);
           this.Refresh();
           break;
          }

@@ -11,7 +11,7 @@ namespace CalveDor
     public partial class MainForm : System.Windows.Forms.Form
     {
         // ============================================================================= //
-        private void btnRvTv5_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv5_CheckedChanged_1(object sender, EventArgs e)
         {
             // Runs only when the preset becomes checked. Every place below that sets Checked back
             // to false raises this event again, but that second call ends here, so unchecking
@@ -136,8 +136,8 @@ namespace CalveDor
                                                     // the same path as a user choosing the channel by
                                                     // hand. Any change to those handlers also changes
                                                     // preset recall.
-                                                    this.listView1_Click(d, v);
-                                                    this.listView1_DoubleClick(d, v);
+                                                    this.listView1_Click(sender, e);
+                                                    this.listView1_DoubleClick(sender, e);
                                                     // Refresh repaints the form at once rather than
                                                     // waiting for the message loop.
                                                     this.Refresh();
@@ -254,8 +254,8 @@ namespace CalveDor
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
 
                                                     break;
@@ -360,8 +360,8 @@ namespace CalveDor
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }
@@ -445,7 +445,7 @@ namespace CalveDor
 
 
         // ============================================================================= //
-        private void btnRvTv6_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv6_CheckedChanged_1(object sender, EventArgs e)
         {
             // Preset 6 follows the same rules as preset 5. The handler acts only when the button
             // becomes checked, and the resets to false below re-raise the event harmlessly.
@@ -541,8 +541,8 @@ namespace CalveDor
                                                     // This calls the list's Click and DoubleClick
                                                     // handlers in the same order a user's double click
                                                     // would trigger them.
-                                                    this.listView1_Click(d, v);
-                                                    this.listView1_DoubleClick(d, v);
+                                                    this.listView1_Click(sender, e);
+                                                    this.listView1_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }
@@ -650,8 +650,8 @@ namespace CalveDor
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
 
                                                     break;
@@ -753,8 +753,8 @@ namespace CalveDor
                                                     this.listView3.Items[j].Focused = true;
                                                     this.listView3.Focus();
                                                     this.listView3.EnsureVisible(j);
-                                                    this.listView3_Click(d, v);
-                                                    this.listView3_DoubleClick(d, v);
+                                                    this.listView3_Click(sender, e);
+                                                    this.listView3_DoubleClick(sender, e);
                                                     this.Refresh();
                                                     break;
                                                 }

@@ -13,7 +13,7 @@ namespace CalveDor
 
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private void btnRvTv9_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv9_CheckedChanged_1(object sender, EventArgs e)
         {
             if (btnRvTv9.Checked)
             {
@@ -73,8 +73,8 @@ namespace CalveDor
                                                 listView1.Items[j].Focused = true;
                                                 listView1.Focus();
                                                 listView1.EnsureVisible(j);
-                                                listView1_Click(d, v);
-                                                listView1_DoubleClick(d, v);
+                                                listView1_Click(sender, e);
+                                                listView1_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }
@@ -147,8 +147,8 @@ namespace CalveDor
                                                 listView3.Items[j].Focused = true;
                                                 listView3.Focus();
                                                 listView3.EnsureVisible(j);
-                                                listView3_Click(d, v);
-                                                listView3_DoubleClick(d, v);
+                                                listView3_Click(sender, e);
+                                                listView3_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }
@@ -221,8 +221,8 @@ namespace CalveDor
                                                 listView3.Items[j].Focused = true;
                                                 listView3.Focus();
                                                 listView3.EnsureVisible(j);
-                                                listView3_Click(d, v);
-                                                listView3_DoubleClick(d, v);
+                                                listView3_Click(sender, e);
+                                                listView3_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }
@@ -281,7 +281,7 @@ namespace CalveDor
             }
         }
 
-        private void btnRvTv10_CheckedChanged_1(object d, EventArgs v)
+        private void btnRvTv10_CheckedChanged_1(object sender, EventArgs e)
         {
             if (btnRvTv10.Checked)
             {
@@ -341,8 +341,8 @@ namespace CalveDor
                                                 listView1.Items[j].Focused = true;
                                                 listView1.Focus();
                                                 listView1.EnsureVisible(j);
-                                                listView1_Click(d, v);
-                                                listView1_DoubleClick(d, v);
+                                                listView1_Click(sender, e);
+                                                listView1_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }
@@ -415,8 +415,8 @@ namespace CalveDor
                                                 listView3.Items[j].Focused = true;
                                                 listView3.Focus();
                                                 listView3.EnsureVisible(j);
-                                                listView3_Click(d, v);
-                                                listView3_DoubleClick(d, v);
+                                                listView3_Click(sender, e);
+                                                listView3_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }
@@ -489,8 +489,8 @@ namespace CalveDor
                                                 listView3.Items[j].Focused = true;
                                                 listView3.Focus();
                                                 listView3.EnsureVisible(j);
-                                                listView3_Click(d, v);
-                                                listView3_DoubleClick(d, v);
+                                                listView3_Click(sender, e);
+                                                listView3_DoubleClick(sender, e);
                                                 this.Refresh();
                                                 break;
                                             }

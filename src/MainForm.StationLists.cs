@@ -8,7 +8,7 @@ namespace CalveDor
 
     public partial class MainForm : Form
 {
-    private void listView1_DoubleClick(object d, EventArgs v)
+    private void listView1_DoubleClick(object sender, EventArgs e)
     {
     if (listView1.SelectedItems.Count > 0)
     {
@@ -128,7 +128,7 @@ namespace CalveDor
     }
     }
 
-    private void listView1_Click(object d, EventArgs v)
+    private void listView1_Click(object sender, EventArgs e)
     {
     if (listView1.SelectedItems.Count > 0)
     {
@@ -223,7 +223,7 @@ namespace CalveDor
     }
     }
 
-    private void listView3_DoubleClick(object d, EventArgs v)
+    private void listView3_DoubleClick(object sender, EventArgs e)
     {
     if (listView3.SelectedItems.Count > 0)
     {
@@ -343,7 +343,7 @@ namespace CalveDor
     }
     }
 
-    private void Player1_Buffering_1(object d, AxWMPLib._WMPOCXEvents_BufferingEvent v)
+    private void Player1_Buffering_1(object sender, AxWMPLib._WMPOCXEvents_BufferingEvent e)
     {
     btnPause.Checked = false;
     pauseMenuList.Checked = false;
@@ -355,13 +355,13 @@ namespace CalveDor
     }
     }
 
-    private void timer1_Tick(object d, EventArgs v)
+    private void timer1_Tick(object sender, EventArgs e)
     {
     this.Label1.Text = this.RvTvName + " - " + Properties.Resources.StrLabel1 + " " + this.Player1.network.bufferingProgress + "%";
     this.miniPlayerLbl.Text = this.Label1.Text;
     }
 
-    private void btnPlay_Click_1(object d, EventArgs v)
+    private void btnPlay_Click_1(object sender, EventArgs e)
     {
     Button4.Enabled = false;
     btnMiniPlayerStop.Image = Resource1.btnStop_disabled;
@@ -414,7 +414,7 @@ namespace CalveDor
     btnRvTv_UnChecked();
     }
 
-    private void btnStop_Click_1(object d, EventArgs v)
+    private void btnStop_Click_1(object sender, EventArgs e)
     {
     Button4.Enabled = false;
     timer1.Enabled = false;
@@ -439,7 +439,7 @@ namespace CalveDor
     miniPlayerLbl.Text = Label1.Text;
     }
 
-    private void btnMute_Click_1(object d, EventArgs v)
+    private void btnMute_Click_1(object sender, EventArgs e)
     {
     if (Player1.settings.mute)
     {
@@ -454,7 +454,7 @@ namespace CalveDor
     }
     }
 
-    private void btnPreference_Click(object d, EventArgs v)
+    private void btnPreference_Click(object sender, EventArgs e)
     {
     bool flag = Settings1.Default.AutoCheck;
     Form f = new Settings_Form();
@@ -462,7 +462,7 @@ namespace CalveDor
     f.Dispose();
     }
 
-    private void btnSoundDown_Click(object d, EventArgs v)
+    private void btnSoundDown_Click(object sender, EventArgs e)
     {
     Player1.settings.volume = Player1.settings.volume - 5;
     Label2.Text = Player1.settings.volume.ToString();
@@ -471,7 +471,7 @@ namespace CalveDor
     Button8.Image = imageList1.Images[0];
     }
 
-    private void btnSoundUp_Click(object d, EventArgs v)
+    private void btnSoundUp_Click(object sender, EventArgs e)
     {
     Player1.settings.volume = Player1.settings.volume + 5;
     Label2.Text = Player1.settings.volume.ToString();
@@ -480,22 +480,22 @@ namespace CalveDor
     Button8.Image = imageList1.Images[0];
     }
 
-    private void listView1_ItemDrag(object d, ItemDragEventArgs v)
+    private void listView1_ItemDrag(object sender, ItemDragEventArgs e)
     {
     listView1.DoDragDrop(listView1.Items, DragDropEffects.Copy);
     }
 
-    private void btnRvTv1_btnRvTv15_DragEnter(object d, DragEventArgs v)
+    private void btnRvTv1_btnRvTv15_DragEnter(object sender, DragEventArgs e)
     {
-    v.Effect = DragDropEffects.All;
+    e.Effect = DragDropEffects.All;
     }
 
-    private void listView3_ItemDrag(object d, ItemDragEventArgs v)
+    private void listView3_ItemDrag(object sender, ItemDragEventArgs e)
     {
     listView1.DoDragDrop(listView3.Items, DragDropEffects.Copy);
     }
 
-    private void btnRvTv1_DragDrop(object d, DragEventArgs v)
+    private void btnRvTv1_DragDrop(object sender, DragEventArgs e)
     {
     if (tabGeneral.SelectedIndex == 0)
     {

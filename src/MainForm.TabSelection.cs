@@ -13,7 +13,7 @@ namespace CalveDor
 		/// tab. Index 0 reads listView1 and index 1 reads listView3. Any other index leaves the
 		/// controls as they are.
 		/// </summary>
-		private void tabGeneral_Selected(object d,TabControlEventArgs v)
+		private void tabGeneral_Selected(object sender,TabControlEventArgs e)
 		{
 			// Every control below is first reset to its empty state and then filled in only from
 			// the selected row. This way values from a previous station never remain when the new
@@ -263,7 +263,7 @@ namespace CalveDor
 		/// Click handler for listView3. It applies the same stream and report rules as tab 1 of
 		/// tabGeneral_Selected but does not touch the preset buttons or GroupBox1.
 		/// </summary>
-		private void listView3_Click(object d, EventArgs v)
+		private void listView3_Click(object sender, EventArgs e)
 		{
 			// Column 11 of the clicked row is kept in SearshAfterReload before the controls are
 			// reset. With no selection the previous value stays unchanged.
