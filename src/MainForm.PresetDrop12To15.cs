@@ -10,7 +10,7 @@ namespace CalveDor
     {
 		#region # Radio/TV Button
 		/// <summary>
-		/// Handles a station dropped on quick-access button 12. The drop data in v is never read;
+		/// Handles a station dropped on quick-access button 12. The drop data in e is never read;
 		/// the station comes from the first selected row of the list on the active tab, so a drop
 		/// with nothing selected throws on SelectedItems[0].
 		/// </summary>
