@@ -73,7 +73,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -215,7 +215,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -323,7 +323,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -430,7 +430,7 @@ namespace CalveDor
                     // These stop-related controls are enabled here unconditionally. This happens
                     // even when a notice was shown and nothing started playing.
                     this.Button4.Enabled = true;
-                    this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                    this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                     this.flagBtnMiniPlayerStopDisable = false;
                     this.Context1MenuItem4.Enabled = true;
                     this.MenuItem5.Enabled = true;
@@ -496,7 +496,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -611,7 +611,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -717,7 +717,7 @@ namespace CalveDor
                             this.Button14.Enabled = false;
                             this.MenuItem23.Enabled = false;
                             this.Button4.Enabled = true;
-                            this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                            this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                             this.flagBtnMiniPlayerStopDisable = false;
                             this.Context1MenuItem4.Enabled = true;
                             this.MenuItem5.Enabled = true;
@@ -817,7 +817,7 @@ namespace CalveDor
                     // These are enabled regardless of which branch ran, including the notice paths
                     // where nothing plays.
                     this.Button4.Enabled = true;
-                    this.btnMiniPlayerStop.Image = (Bitmap)Resource1.btnStop_normall;
+                    this.btnMiniPlayerStop.Image = Resource1.btnStop_normall;
                     this.flagBtnMiniPlayerStopDisable = false;
                     this.Context1MenuItem4.Enabled = true;
                     this.MenuItem5.Enabled = true;
