@@ -14,7 +14,7 @@ namespace CalveDor.Tests
         [Fact]
         public void TrialScreenExitClosesTheProgram()
         {
-            using (ProgramDriver program = ProgramDriver.Start(passTrial: false))
+            using (ProgramDriver program = ProgramDriver.Start(continueTrial: false))
             {
                 program.Click(program.Dialog<Splash>(), "btnExit");
                 Assert.True(program.Closed());
@@ -24,7 +24,7 @@ namespace CalveDor.Tests
         [Fact]
         public void WrongOrEmptyKeyIsRefusedAndNotSaved()
         {
-            using (ProgramDriver program = ProgramDriver.Start(passTrial: false))
+            using (ProgramDriver program = ProgramDriver.Start(continueTrial: false))
             {
                 program.Click(program.Dialog<Splash>(), "btnRegister");
                 RgnForm registration = program.Dialog<RgnForm>();
@@ -35,7 +35,7 @@ namespace CalveDor.Tests
                 Assert.Equal(Properties.Resources.Message11, program.Message());
                 Assert.Equal("", Settings1.Default.k1_1);
                 program.Click(registration, "btnCancel");
-                program.PassTrial();
+                program.ContinueTrial();
                 Assert.True(program.Get<bool>("statusTrl"));
             }
         }

@@ -43,10 +43,10 @@ namespace CalveDor.Tests
         /// <summary>
         /// Program.Main as on a new user's machine: no settings file, so every setting holds its default but ServerName,
         /// which points at the stand-in, and a fresh data cache whose streams point at it. A <paramref name="restart"/>
-        /// keeps what the last run left and reads the settings back from their file. The trial screen is passed with
-        /// Continue unless <paramref name="passTrial"/> is false.
+        /// keeps what the last run left and reads the settings back from their file. The trial screen is closed with
+        /// Continue unless <paramref name="continueTrial"/> is false.
         /// </summary>
-        public static ProgramDriver Start(Action<Settings1> settings = null, bool passTrial = true, bool restart = false)
+        public static ProgramDriver Start(Action<Settings1> settings = null, bool continueTrial = true, bool restart = false)
         {
             string profile = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             if (!restart && Directory.Exists(profile))
@@ -64,11 +64,11 @@ namespace CalveDor.Tests
                     File.WriteAllText(Path.Combine(DataPath, Path.GetFileName(file)), File.ReadAllText(file).Replace(":8411/", ":" + Port + "/"));
             }
             ProgramDriver driver = new ProgramDriver();
-            if (passTrial) driver.PassTrial();
+            if (continueTrial) driver.ContinueTrial();
             return driver;
         }
 
-        public void PassTrial()
+        public void ContinueTrial()
         {
             int launches = Settings1.Default.c3;
             Click(Dialog<Splash>(), "btnContinue");

@@ -10,9 +10,9 @@ namespace CalveDor.Tests
         [Fact]
         public void StartTitlesTheWindowShowsTheTrialScreenAndTheShippedCountries()
         {
-            using (ProgramDriver program = ProgramDriver.Start(passTrial: false))
+            using (ProgramDriver program = ProgramDriver.Start(continueTrial: false))
             {
-                program.PassTrial();
+                program.ContinueTrial();
                 Assert.Equal("CalveDor 1.0.0.0", program.Do(() => program.Form.Text));
                 Assert.Equal(4, program.Do(() => program.Get<ListView>("listView2").Items.Count));
                 Assert.True(File.Exists(Path.Combine(ProgramDriver.DataPath, "chnl.xml")));
