@@ -42,7 +42,7 @@ namespace CalveDor
 		            Settings1.Default.Save();
 					Load_btnRvTv();	
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv12Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv12Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv12Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn12id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -74,7 +74,7 @@ namespace CalveDor
 					Load_btnRvTv();	
 					return;
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv12Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv12Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv12Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn12id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -105,7 +105,7 @@ namespace CalveDor
 		            Settings1.Default.Save();
 					Load_btnRvTv();	
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv13Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv13Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv13Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn13id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -130,7 +130,7 @@ namespace CalveDor
 					Load_btnRvTv();	
 					return;
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv13Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv13Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv13Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn13id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -159,7 +159,7 @@ namespace CalveDor
 		            Settings1.Default.Save();
 					Load_btnRvTv();	
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv14Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv14Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv14Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn14id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -184,7 +184,7 @@ namespace CalveDor
 					Load_btnRvTv();	
 					return;
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv14Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv14Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv14Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn14id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -213,7 +213,7 @@ namespace CalveDor
 		            Settings1.Default.Save();
 					Load_btnRvTv();	
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv15Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv15Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv15Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn15id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -238,7 +238,7 @@ namespace CalveDor
 					Load_btnRvTv();	
 					return;
 				}
-				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv15Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+				else if(MessageBox.Show(CalveDor.Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv15Name) + " " + CalveDor.Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv15Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn15id = listView3.SelectedItems[0].SubItems[11].Text;

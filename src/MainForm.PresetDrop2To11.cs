@@ -48,7 +48,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv2Name)) + " " +
 						 CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 							 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					// The pair is written in the same order as in the empty case, so every path
 					// leaves the stored name and id matched to one station.
@@ -90,7 +90,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv2Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv2Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn2id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -128,7 +128,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv3Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv3Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn3id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -162,7 +162,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv3Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv3Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn3id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -199,7 +199,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv4Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv4Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn4id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -233,7 +233,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv4Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv4Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn4id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -270,7 +270,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv5Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv5Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn5id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -304,7 +304,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv5Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv5Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn5id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -341,7 +341,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv6Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv6Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn6id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -375,7 +375,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv6Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv6Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn6id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -412,7 +412,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv7Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv7Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn7id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -446,7 +446,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv7Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv7Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn7id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -482,7 +482,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv8Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv8Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn8id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -516,7 +516,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv8Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv8Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn8id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -553,7 +553,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv9Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv9Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn9id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -587,7 +587,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv9Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv9Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn9id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -624,7 +624,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv10Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv10Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn10id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -658,7 +658,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv10Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv10Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn10id = listView3.SelectedItems[0].SubItems[11].Text;
@@ -696,7 +696,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnRv11Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView1.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnRv11Name = listView1.SelectedItems[0].Text;
 					Settings1.Default.btnRvn11id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -730,7 +730,7 @@ namespace CalveDor
 						((CalveDor.Properties.Resources.ResourceManager.GetString("Message3_1").Replace("%%old name%%", Settings1.Default.btnTv11Name))
 						 + " " + CalveDor.Properties.Resources.ResourceManager.GetString("Message3_2").Replace("%%new name%%",
 						 listView3.SelectedItems[0].Text)), "Internet RadioFan", MessageBoxButtons.YesNo,
-						MessageBoxIcon.Question)).ToString() == DialogResult.Yes.ToString())
+						MessageBoxIcon.Question)) == DialogResult.Yes)
 				{
 					Settings1.Default.btnTv11Name = listView3.SelectedItems[0].Text;
 					Settings1.Default.btnTvn11id = listView3.SelectedItems[0].SubItems[11].Text;

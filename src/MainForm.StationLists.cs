@@ -513,7 +513,7 @@ namespace CalveDor
     Settings1.Default.Save();
     Load_btnRvTv();
     }
-    else if (MessageBox.Show(Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv1Name) + " " + Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+    else if (MessageBox.Show(Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnRv1Name) + " " + Properties.Resources.Message3_2.Replace("%%new name%%", listView1.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
     {
     Settings1.Default.btnRv1Name = listView1.SelectedItems[0].Text;
     Settings1.Default.btnRvn1id = listView1.SelectedItems[0].SubItems[11].Text;
@@ -539,7 +539,7 @@ namespace CalveDor
     Load_btnRvTv();
     return;
     }
-    if (MessageBox.Show(Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv1Name) + " " + Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question).ToString() == "Yes")
+    if (MessageBox.Show(Properties.Resources.Message3_1.Replace("%%old name%%", Settings1.Default.btnTv1Name) + " " + Properties.Resources.Message3_2.Replace("%%new name%%", listView3.SelectedItems[0].Text), "Internet RadioFan", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
     {
     Settings1.Default.btnTv1Name = listView3.SelectedItems[0].Text;
     Settings1.Default.btnTvn1id = listView3.SelectedItems[0].SubItems[11].Text;
