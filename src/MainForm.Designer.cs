@@ -65,10 +65,10 @@ namespace CalveDor
         this.btnMiniPlayerConnect = new System.Windows.Forms.PictureBox();
         this.btnMiniPlayerMinimize = new System.Windows.Forms.PictureBox();
         this.btnMiniPlayerClose = new System.Windows.Forms.PictureBox();
-        this.Button17 = new System.Windows.Forms.PictureBox();
-        this.Button18 = new System.Windows.Forms.PictureBox();
-        this.Button19 = new System.Windows.Forms.PictureBox();
-        this.MenuItem24 = new System.Windows.Forms.PictureBox();
+        this.btnMiniPlayerShowWindow = new System.Windows.Forms.PictureBox();
+        this.btnMiniPlayerFullMode = new System.Windows.Forms.PictureBox();
+        this.btnMiniPlayerTopMost = new System.Windows.Forms.PictureBox();
+        this.btnMenuMiniPlayer = new System.Windows.Forms.PictureBox();
         this.menuStrip1 = new System.Windows.Forms.MenuStrip();
         this.toolStrip1 = new System.Windows.Forms.ToolStrip();
         this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -1088,37 +1088,37 @@ namespace CalveDor
         this.btnMiniPlayerClose.Name = "btnMiniPlayerClose";
         this.btnMiniPlayerClose.Visible = false;
         // 
-        // Button17
+        // btnMiniPlayerShowWindow
         // 
-        this.Button17.Image = global::CalveDor.Resource1.btnMini_normall;
-        this.Button17.Location = new System.Drawing.Point(211, 121);
-        this.Button17.Size = new System.Drawing.Size(22, 14);
-        this.Button17.Name = "Button17";
-        this.Button17.Visible = false;
+        this.btnMiniPlayerShowWindow.Image = global::CalveDor.Resource1.btnMini_normall;
+        this.btnMiniPlayerShowWindow.Location = new System.Drawing.Point(211, 121);
+        this.btnMiniPlayerShowWindow.Size = new System.Drawing.Size(22, 14);
+        this.btnMiniPlayerShowWindow.Name = "btnMiniPlayerShowWindow";
+        this.btnMiniPlayerShowWindow.Visible = false;
         // 
-        // Button18
+        // btnMiniPlayerFullMode
         // 
-        this.Button18.Image = global::CalveDor.Resource1.btnRestore_normall;
-        this.Button18.Location = new System.Drawing.Point(211, 135);
-        this.Button18.Size = new System.Drawing.Size(22, 14);
-        this.Button18.Name = "Button18";
-        this.Button18.Visible = false;
+        this.btnMiniPlayerFullMode.Image = global::CalveDor.Resource1.btnRestore_normall;
+        this.btnMiniPlayerFullMode.Location = new System.Drawing.Point(211, 135);
+        this.btnMiniPlayerFullMode.Size = new System.Drawing.Size(22, 14);
+        this.btnMiniPlayerFullMode.Name = "btnMiniPlayerFullMode";
+        this.btnMiniPlayerFullMode.Visible = false;
         // 
-        // Button19
+        // btnMiniPlayerTopMost
         // 
-        this.Button19.Image = global::CalveDor.Resource1.btnTop_normall;
-        this.Button19.Location = new System.Drawing.Point(211, 149);
-        this.Button19.Size = new System.Drawing.Size(22, 14);
-        this.Button19.Name = "Button19";
-        this.Button19.Visible = false;
+        this.btnMiniPlayerTopMost.Image = global::CalveDor.Resource1.btnTop_normall;
+        this.btnMiniPlayerTopMost.Location = new System.Drawing.Point(211, 149);
+        this.btnMiniPlayerTopMost.Size = new System.Drawing.Size(22, 14);
+        this.btnMiniPlayerTopMost.Name = "btnMiniPlayerTopMost";
+        this.btnMiniPlayerTopMost.Visible = false;
         // 
-        // MenuItem24
+        // btnMenuMiniPlayer
         // 
-        this.MenuItem24.Image = global::CalveDor.Resource1.btnMenu_normall;
-        this.MenuItem24.Location = new System.Drawing.Point(115, 142);
-        this.MenuItem24.Size = new System.Drawing.Size(90, 14);
-        this.MenuItem24.Name = "MenuItem24";
-        this.MenuItem24.Visible = false;
+        this.btnMenuMiniPlayer.Image = global::CalveDor.Resource1.btnMenu_normall;
+        this.btnMenuMiniPlayer.Location = new System.Drawing.Point(115, 142);
+        this.btnMenuMiniPlayer.Size = new System.Drawing.Size(90, 14);
+        this.btnMenuMiniPlayer.Name = "btnMenuMiniPlayer";
+        this.btnMenuMiniPlayer.Visible = false;
         // 
         // trackBarMiniPlayer
         // 
@@ -1486,10 +1486,10 @@ namespace CalveDor
         this.Controls.Add(this.btnMiniPlayerConnect);
         this.Controls.Add(this.btnMiniPlayerMinimize);
         this.Controls.Add(this.btnMiniPlayerClose);
-        this.Controls.Add(this.Button17);
-        this.Controls.Add(this.Button18);
-        this.Controls.Add(this.Button19);
-        this.Controls.Add(this.MenuItem24);
+        this.Controls.Add(this.btnMiniPlayerShowWindow);
+        this.Controls.Add(this.btnMiniPlayerFullMode);
+        this.Controls.Add(this.btnMiniPlayerTopMost);
+        this.Controls.Add(this.btnMenuMiniPlayer);
         this.Controls.Add(this.trackBarMiniPlayer);
         this.Controls.Add(this.miniPlayerLbl);
         this.Controls.Add(this.panel1);
@@ -1657,22 +1657,22 @@ namespace CalveDor
         this.btnMiniPlayerClose.MouseLeave += new System.EventHandler(this.btnMiniPlayerClose_MouseLeave);
         this.btnMiniPlayerClose.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerClose_MouseUp);
         this.btnMiniPlayerClose.Click += new System.EventHandler(this.btnMiniPlayerClose_Click);
-        this.Button17.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseClick);
-        this.Button17.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseDown);
-        this.Button17.MouseEnter += new System.EventHandler(this.btnMiniPlayerShowWindow_MouseEnter);
-        this.Button17.MouseLeave += new System.EventHandler(this.btnMiniPlayerShowWindow_MouseLeave);
-        this.Button17.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseUp);
-        this.Button18.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseClick);
-        this.Button18.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseDown);
-        this.Button18.MouseEnter += new System.EventHandler(this.btnMiniPlayerFullMode_MouseEnter);
-        this.Button18.MouseLeave += new System.EventHandler(this.btnMiniPlayerFullMode_MouseLeave);
-        this.Button18.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseUp);
-        this.Button19.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseClick);
-        this.Button19.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseDown);
-        this.Button19.MouseEnter += new System.EventHandler(this.btnMiniPlayerTopMost_MouseEnter);
-        this.Button19.MouseLeave += new System.EventHandler(this.btnMiniPlayerTopMost_MouseLeave);
-        this.Button19.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseUp);
-        this.Button19.Click += new System.EventHandler(this.btnMiniPlayerTopMost_Click);
+        this.btnMiniPlayerShowWindow.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseClick);
+        this.btnMiniPlayerShowWindow.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseDown);
+        this.btnMiniPlayerShowWindow.MouseEnter += new System.EventHandler(this.btnMiniPlayerShowWindow_MouseEnter);
+        this.btnMiniPlayerShowWindow.MouseLeave += new System.EventHandler(this.btnMiniPlayerShowWindow_MouseLeave);
+        this.btnMiniPlayerShowWindow.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerShowWindow_MouseUp);
+        this.btnMiniPlayerFullMode.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseClick);
+        this.btnMiniPlayerFullMode.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseDown);
+        this.btnMiniPlayerFullMode.MouseEnter += new System.EventHandler(this.btnMiniPlayerFullMode_MouseEnter);
+        this.btnMiniPlayerFullMode.MouseLeave += new System.EventHandler(this.btnMiniPlayerFullMode_MouseLeave);
+        this.btnMiniPlayerFullMode.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerFullMode_MouseUp);
+        this.btnMiniPlayerTopMost.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseClick);
+        this.btnMiniPlayerTopMost.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseDown);
+        this.btnMiniPlayerTopMost.MouseEnter += new System.EventHandler(this.btnMiniPlayerTopMost_MouseEnter);
+        this.btnMiniPlayerTopMost.MouseLeave += new System.EventHandler(this.btnMiniPlayerTopMost_MouseLeave);
+        this.btnMiniPlayerTopMost.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerTopMost_MouseUp);
+        this.btnMiniPlayerTopMost.Click += new System.EventHandler(this.btnMiniPlayerTopMost_Click);
         this.btnMiniPlayerStop.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerStop_MouseClick);
         this.btnMiniPlayerStop.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerStop_MouseDown);
         this.btnMiniPlayerStop.MouseEnter += new System.EventHandler(this.btnMiniPlayerStop_MouseEnter);
@@ -1683,11 +1683,11 @@ namespace CalveDor
         this.btnMiniPlayerConnect.MouseEnter += new System.EventHandler(this.btnMiniPlayerConnect_MouseEnter);
         this.btnMiniPlayerConnect.MouseLeave += new System.EventHandler(this.btnMiniPlayerConnect_MouseLeave);
         this.btnMiniPlayerConnect.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMiniPlayerConnect_MouseUp);
-        this.MenuItem24.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseClick);
-        this.MenuItem24.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseDown);
-        this.MenuItem24.MouseEnter += new System.EventHandler(this.btnMenuMiniPlayer_MouseEnter);
-        this.MenuItem24.MouseLeave += new System.EventHandler(this.btnMenuMiniPlayer_MouseLeave);
-        this.MenuItem24.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseUp);
+        this.btnMenuMiniPlayer.MouseClick += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseClick);
+        this.btnMenuMiniPlayer.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseDown);
+        this.btnMenuMiniPlayer.MouseEnter += new System.EventHandler(this.btnMenuMiniPlayer_MouseEnter);
+        this.btnMenuMiniPlayer.MouseLeave += new System.EventHandler(this.btnMenuMiniPlayer_MouseLeave);
+        this.btnMenuMiniPlayer.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMenuMiniPlayer_MouseUp);
         this.notifyIcon1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseClick);
         this.notifyIcon1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.notifyIcon1_MouseDoubleClick);
         this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.contextMenuStrip1_Opening);
@@ -1801,10 +1801,10 @@ namespace CalveDor
     private System.Windows.Forms.PictureBox btnMiniPlayerConnect;
     private System.Windows.Forms.PictureBox btnMiniPlayerMinimize;
     private System.Windows.Forms.PictureBox btnMiniPlayerClose;
-    private System.Windows.Forms.PictureBox Button17;
-    private System.Windows.Forms.PictureBox Button18;
-    private System.Windows.Forms.PictureBox Button19;
-    private System.Windows.Forms.PictureBox MenuItem24;
+    private System.Windows.Forms.PictureBox btnMiniPlayerShowWindow;
+    private System.Windows.Forms.PictureBox btnMiniPlayerFullMode;
+    private System.Windows.Forms.PictureBox btnMiniPlayerTopMost;
+    private System.Windows.Forms.PictureBox btnMenuMiniPlayer;
     private System.Windows.Forms.MenuStrip menuStrip1;
     private System.Windows.Forms.ToolStrip toolStrip1;
     private System.Windows.Forms.StatusStrip statusStrip1;

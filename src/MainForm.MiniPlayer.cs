@@ -38,10 +38,10 @@ namespace CalveDor
           btnMiniPlayerStop.Top        = 152;
           btnMiniPlayerConnect.Top     = 152;
           trackBarMiniPlayer.Top       = 153;
-          MenuItem24.Top               = 172;
-          Button17.Top                 = 151;
-          Button18.Top                 = 166;
-          Button19.Top                 = 180;
+          btnMenuMiniPlayer.Top        = 172;
+          btnMiniPlayerShowWindow.Top  = 151;
+          btnMiniPlayerFullMode.Top    = 166;
+          btnMiniPlayerTopMost.Top     = 180;
           Player1.Visible              = true;
           Player1.Top                  = 30;
           Player1.Height               = 119;
@@ -57,10 +57,10 @@ namespace CalveDor
           btnMiniPlayerStop.Top        = 32;
           btnMiniPlayerConnect.Top     = 32;
           trackBarMiniPlayer.Top       = 33;
-          MenuItem24.Top               = 52;
-          Button17.Top                 = 31;
-          Button18.Top                 = 46;
-          Button19.Top                 = 60;
+          btnMenuMiniPlayer.Top        = 52;
+          btnMiniPlayerShowWindow.Top  = 31;
+          btnMiniPlayerFullMode.Top    = 46;
+          btnMiniPlayerTopMost.Top     = 60;
           this.BackgroundImage         = Resource1.WindowMini;
           // This is the reverse of the expand step: it is 120 smaller and moved 120 down, so the
           // bottom edge stays where it was.
@@ -70,17 +70,17 @@ namespace CalveDor
         this.Show();
       }
       private void btnMiniPlayerShowWindow_MouseDown(object sender, MouseEventArgs e) {
-        Button17.Image                 = Resource1.btnMini_press;
+        btnMiniPlayerShowWindow.Image  = Resource1.btnMini_press;
       }
       private void btnMiniPlayerShowWindow_MouseEnter(object sender, EventArgs e) {
-        Button17.Image                 = Resource1.btnMini_selected;        
+        btnMiniPlayerShowWindow.Image  = Resource1.btnMini_selected;        
         this.Opacity = 1;
       }
       private void btnMiniPlayerShowWindow_MouseLeave(object sender, EventArgs e) {
-        Button17.Image                 = Resource1.btnMini_normall;
+        btnMiniPlayerShowWindow.Image  = Resource1.btnMini_normall;
       }
       private void btnMiniPlayerShowWindow_MouseUp(object sender, MouseEventArgs e) {
-        Button17.Image                 = Resource1.btnMini_selected;
+        btnMiniPlayerShowWindow.Image  = Resource1.btnMini_selected;
       }
       private void btnMiniPlayerFullMode_MouseClick(object sender, MouseEventArgs e) {
         this.Hide();
@@ -126,23 +126,23 @@ namespace CalveDor
         btnMiniPlayerConnect.Top       = 121;
         trackBarMiniPlayer.Left        = 115;
         trackBarMiniPlayer.Top         = 124;
-        MenuItem24.Left                = 115;
-        MenuItem24.Top                 = 142;
-        Button17.Left                  = 211;
-        Button17.Top                   = 121;
-        Button18.Left                  = 211;
-        Button18.Top                   = 135;
-        Button19.Left                  = 211;
-        Button19.Top                   = 149;
+        btnMenuMiniPlayer.Left         = 115;
+        btnMenuMiniPlayer.Top          = 142;
+        btnMiniPlayerShowWindow.Left   = 211;
+        btnMiniPlayerShowWindow.Top    = 121;
+        btnMiniPlayerFullMode.Left     = 211;
+        btnMiniPlayerFullMode.Top      = 135;
+        btnMiniPlayerTopMost.Left      = 211;
+        btnMiniPlayerTopMost.Top       = 149;
 				panel1.Visible                 = false;
         btnMiniPlayerStop.Visible      = false;
         btnMiniPlayerConnect.Visible   = false;
-        MenuItem24.Visible             = false;
+        btnMenuMiniPlayer.Visible      = false;
         trackBarMiniPlayer.Visible     = false;
-        MenuItem24.Visible             = false;
-        Button17.Visible               = false;
-        Button18.Visible               = false;
-        Button19.Visible               = false;
+        btnMenuMiniPlayer.Visible      = false;
+        btnMiniPlayerShowWindow.Visible = false;
+        btnMiniPlayerFullMode.Visible  = false;
+        btnMiniPlayerTopMost.Visible   = false;
         btnMiniPlayerClose.Visible     = false;
         btnMiniPlayerMinimize.Visible  = false;        
         miniPlayerLbl.Visible          = false;
@@ -154,17 +154,17 @@ namespace CalveDor
         this.Focus();
         }
       private void btnMiniPlayerFullMode_MouseDown(object sender, MouseEventArgs e) {
-        Button18.Image = Resource1.btnRestore_press;
+        btnMiniPlayerFullMode.Image = Resource1.btnRestore_press;
       }
       private void btnMiniPlayerFullMode_MouseEnter(object sender, EventArgs e) {
-        Button18.Image = Resource1.btnRestore_selected;
+        btnMiniPlayerFullMode.Image = Resource1.btnRestore_selected;
         this.Opacity = 1;
       }
       private void btnMiniPlayerFullMode_MouseLeave(object sender, EventArgs e) {
-        Button18.Image = Resource1.btnRestore_normall;
+        btnMiniPlayerFullMode.Image = Resource1.btnRestore_normall;
       }
       private void btnMiniPlayerFullMode_MouseUp(object sender, MouseEventArgs e) {
-        Button18.Image = Resource1.btnRestore_selected;
+        btnMiniPlayerFullMode.Image = Resource1.btnRestore_selected;
       }
       private void btnMiniPlayerTopMost_MouseClick(object sender, MouseEventArgs e)	{ 
 				if (flagMiniPlayerTopMost) {
@@ -179,17 +179,17 @@ namespace CalveDor
           }
         }
       private void btnMiniPlayerTopMost_MouseDown(object sender, MouseEventArgs e) {
-        Button19.Image = Resource1.btnTop_press;
+        btnMiniPlayerTopMost.Image = Resource1.btnTop_press;
       }
       private void btnMiniPlayerTopMost_MouseEnter(object sender, EventArgs e) {
-        Button19.Image = Resource1.btnTop_selected;
+        btnMiniPlayerTopMost.Image = Resource1.btnTop_selected;
         this.Opacity = 1;
       }
       private void btnMiniPlayerTopMost_MouseLeave(object sender, EventArgs e) {
-        Button19.Image = Resource1.btnTop_normall;
+        btnMiniPlayerTopMost.Image = Resource1.btnTop_normall;
       }
       private void btnMiniPlayerTopMost_MouseUp(object sender, MouseEventArgs e) {
-        Button19.Image = Resource1.btnTop_selected;
+        btnMiniPlayerTopMost.Image = Resource1.btnTop_selected;
       }
             
       private void MainForm_MouseEnter(object sender, EventArgs e)	{
@@ -298,16 +298,16 @@ namespace CalveDor
         contextMenu.Show(Cursor.Position.X,Cursor.Position.Y);
         }
       private void btnMenuMiniPlayer_MouseDown(object sender, MouseEventArgs e) {
-        MenuItem24.Image = Resource1.btnMenu_press;
+        btnMenuMiniPlayer.Image = Resource1.btnMenu_press;
       }
       private void btnMenuMiniPlayer_MouseEnter(object sender, EventArgs e) {
-        MenuItem24.Image = Resource1.btnMenu_selected;
+        btnMenuMiniPlayer.Image = Resource1.btnMenu_selected;
       }
       private void btnMenuMiniPlayer_MouseLeave(object sender, EventArgs e) {
-        MenuItem24.Image = Resource1.btnMenu_normall;
+        btnMenuMiniPlayer.Image = Resource1.btnMenu_normall;
       }
       private void btnMenuMiniPlayer_MouseUp(object sender, MouseEventArgs e) {
-        MenuItem24.Image = Resource1.btnMenu_selected;
+        btnMenuMiniPlayer.Image = Resource1.btnMenu_selected;
       }
 
       private void notifyIcon1_MouseClick(object sender, MouseEventArgs e) {
@@ -475,9 +475,9 @@ namespace CalveDor
         // load countries
         Select_Country();        
         // Add tooltips
-        toolTip1.SetToolTip(this.Button18,Properties.Resources.StrLabel15);
-        toolTip1.SetToolTip(this.Button17,Properties.Resources.StrLabel16);
-        toolTip1.SetToolTip(this.Button19,Properties.Resources.StrLabel17);
+        toolTip1.SetToolTip(this.btnMiniPlayerFullMode,Properties.Resources.StrLabel15);
+        toolTip1.SetToolTip(this.btnMiniPlayerShowWindow,Properties.Resources.StrLabel16);
+        toolTip1.SetToolTip(this.btnMiniPlayerTopMost,Properties.Resources.StrLabel17);
         // The volume bar reuses Label2's tooltip text.
         toolTip1.SetToolTip(this.trackBar1,this.Label2.ToolTipText);
         }

@@ -116,8 +116,8 @@ namespace CalveDor
 			btnMiniPlayerMinimize.Top = 3; btnMiniPlayerClose.Top = 3;
 			btnMiniPlayerMinimize.Left = 170; btnMiniPlayerClose.Left = 196;
 			btnMiniPlayerStop.Left = 13; btnMiniPlayerConnect.Left = 71;
-			trackBarMiniPlayer.Left = 130; MenuItem24.Left = 127;
-			Button17.Left = 223; Button18.Left = 223; Button19.Left = 223;
+			trackBarMiniPlayer.Left = 130; btnMenuMiniPlayer.Left = 127;
+			btnMiniPlayerShowWindow.Left = 223; btnMiniPlayerFullMode.Left = 223; btnMiniPlayerTopMost.Left = 223;
 			Player1.Left = 11; Player1.Width = 228;
 			panel1.Width = Player1.Width; panel1.Left = Player1.Left;
 			miniPlayerLbl.Left = Player1.Left; miniPlayerLbl.Width = Player1.Width; miniPlayerLbl.Top = 136;
@@ -129,8 +129,8 @@ namespace CalveDor
 				// Window layout: the player sits 30 from the top, 119 high, and the buttons sit
 				// below it at around 152, so the form is 206 high.
 				Height = 206; btnMiniPlayerStop.Top = 152; btnMiniPlayerConnect.Top = 152;
-				trackBarMiniPlayer.Top = 153; MenuItem24.Top = 172;
-				Button17.Top = 151; Button18.Top = 166; Button19.Top = 180;
+				trackBarMiniPlayer.Top = 153; btnMenuMiniPlayer.Top = 172;
+				btnMiniPlayerShowWindow.Top = 151; btnMiniPlayerFullMode.Top = 166; btnMiniPlayerTopMost.Top = 180;
 				Player1.Visible = true; panel1.Visible = true;
 				Player1.Top = 30; panel1.Top = Player1.Top;
 				Player1.Height = 119; panel1.Height = Player1.Height;
@@ -142,15 +142,15 @@ namespace CalveDor
 				// around 32 and the form shrinks to 86.
 				Height = 86; Player1.Visible = false; panel1.Visible = false;
 				btnMiniPlayerStop.Top = 32; btnMiniPlayerConnect.Top = 32;
-				trackBarMiniPlayer.Top = 33; MenuItem24.Top = 52;
-				Button17.Top = 31; Button18.Top = 46; Button19.Top = 60;
+				trackBarMiniPlayer.Top = 33; btnMenuMiniPlayer.Top = 52;
+				btnMiniPlayerShowWindow.Top = 31; btnMiniPlayerFullMode.Top = 46; btnMiniPlayerTopMost.Top = 60;
 				BackgroundImage = Resource1.WindowMini;
 			}
 			btnMiniPlayerMinimize.Visible = true; btnMiniPlayerClose.Visible = true;
 			btnMiniPlayerStop.Visible = true; btnMiniPlayerConnect.Visible = true;
-			MenuItem24.Visible = true; trackBarMiniPlayer.Visible = true;
-			MenuItem24.Visible = true; Button17.Visible = true; Button18.Visible = true;
-			Button19.Visible = true; miniPlayerLbl.Visible = true;
+			btnMenuMiniPlayer.Visible = true; trackBarMiniPlayer.Visible = true;
+			btnMenuMiniPlayer.Visible = true; btnMiniPlayerShowWindow.Visible = true; btnMiniPlayerFullMode.Visible = true;
+			btnMiniPlayerTopMost.Visible = true; miniPlayerLbl.Visible = true;
 			if (flagMiniPlayerTopMost) { TopMost = true; }
 			else { TopMost = false; }
 			Show(); Refresh();

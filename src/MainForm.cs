@@ -56,9 +56,9 @@ namespace CalveDor{
       Context1MenuItem6.Visible = false;
       Context1MenuItem7.Visible = false;
       
-      toolTip1.SetToolTip(this.Button18, Properties.Resources.StrLabel15);
-      toolTip1.SetToolTip(this.Button17, Properties.Resources.StrLabel16);
-      toolTip1.SetToolTip(this.Button19, Properties.Resources.StrLabel17);
+      toolTip1.SetToolTip(this.btnMiniPlayerFullMode, Properties.Resources.StrLabel15);
+      toolTip1.SetToolTip(this.btnMiniPlayerShowWindow, Properties.Resources.StrLabel16);
+      toolTip1.SetToolTip(this.btnMiniPlayerTopMost, Properties.Resources.StrLabel17);
       toolTip1.SetToolTip(this.trackBar1, Label2.ToolTipText);
     
       Refresh();

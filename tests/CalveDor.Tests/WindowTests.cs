@@ -13,9 +13,9 @@ namespace CalveDor.Tests
             {
                 program.Call("toolStripButton6_Click");
                 Assert.Equal(new[] { 251, 206 }, program.Do(() => new[] { program.Form.Width, program.Form.Height }));
-                Assert.True(program.Do(() => !program.Get<SplitContainer>("splitContainer1").Visible && program.Get<PictureBox>("Button18").Visible));
+                Assert.True(program.Do(() => !program.Get<SplitContainer>("splitContainer1").Visible && program.Get<PictureBox>("btnMiniPlayerFullMode").Visible));
                 program.Call("btnMiniPlayerFullMode_MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                Assert.True(program.Do(() => program.Get<SplitContainer>("splitContainer1").Visible && !program.Get<PictureBox>("Button18").Visible));
+                Assert.True(program.Do(() => program.Get<SplitContainer>("splitContainer1").Visible && !program.Get<PictureBox>("btnMiniPlayerFullMode").Visible));
                 Assert.True(program.Do(() => program.Form.Width) >= 500);
             }
         }
